@@ -1,0 +1,25 @@
+using System.Threading;
+using System.Threading.Tasks;
+using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloConfiguracaoOperacao.SensoresProdutoAplicacao;
+using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloConfiguracaoOperacao.SensoresProdutoAplicacao.Dados;
+using Solribex.Dominio.Aplicacao.Consulta;
+using Solribex.Dominio.Infraestrutura.BancoDados;
+using Solribex.Domain.Application.Messaging;
+using Solribex.Infrastructure.Database.RepositoryServicing;
+using Solribex.Infrastructure.Database.RepositoryServicing.Factories;
+
+namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOperacao.SensoresProdutoAplicacao
+{
+    internal sealed class ConsultaObterTodosSensoresProdutoAplicacao : QueryHandler<ObterTodosSensoresProdutoAplicacao, PaginaResultado<SensorProdutoAplicacao>>
+    {
+        private readonly RepositoryQuery<ObterPagina, PaginaResultado<SensorProdutoAplicacao>> findConfiguracaoOperacaoQuery;
+
+        public ConsultaObterTodosSensoresProdutoAplicacao(FindAllJoinedFactory<SensorProdutoAplicacao> findAllConfiguracaoOperacaoFactory)
+        {
+            this.findConfiguracaoOperacaoQuery = findAllConfiguracaoOperacaoFactory.Create().ConverteParaPaginacao();
+        }
+
+        public Task<PaginaResultado<SensorProdutoAplicacao>> Handle(ObterTodosSensoresProdutoAplicacao request, CancellationToken cancellationToken) =>
+            findConfiguracaoOperacaoQuery.Execute(request, cancellationToken);
+    }
+}

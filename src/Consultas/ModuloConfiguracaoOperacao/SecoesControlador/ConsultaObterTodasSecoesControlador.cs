@@ -1,0 +1,29 @@
+using System.Threading;
+using System.Threading.Tasks;
+using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloConfiguracaoOperacao.SecoesControlador;
+using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloConfiguracaoOperacao.SecoesControlador.Dados;
+using Solribex.Domain.Application.Messaging;
+using Solribex.Dominio.Aplicacao.Consulta;
+using Solribex.Dominio.Infraestrutura.BancoDados;
+using Solribex.Infrastructure.Database.RepositoryServicing.Factories;
+using Solribex.Infrastructure.Database.RepositoryServicing;
+using Solribex.Infrastructure.Database.RepositoryServicing.Builders.Pagination;
+
+namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOperacao.SecoesControlador
+{
+    internal sealed class ConsultaObterTodasSecoesControlador : QueryHandler<ObterTodasSecoesControlador, PaginaResultado<SecaoControlador>>
+    {
+        private readonly RepositoryQuery<ObterPagina, PaginaResultado<SecaoControlador>> findControladorOperacaoQuery;
+        public ConsultaObterTodasSecoesControlador(FindAllJoinedFactory<SecaoControlador> findAllControladorOperacaoFactory)
+        {
+            this.findControladorOperacaoQuery = findAllControladorOperacaoFactory
+                .Create()
+                .ConverteParaPaginacao<SecaoControlador>();
+        }
+
+        public Task<PaginaResultado<SecaoControlador>> Handle(ObterTodasSecoesControlador request, CancellationToken cancellationToken)
+        {
+            return findControladorOperacaoQuery.Execute(request, cancellationToken);
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+using Solribex.Infrastructure.Database.DataMapping;
+using Solribex.Infrastructure.Database.DataTransfer;
+
+namespace Solribex.Capacidade.Dominio.Escritorio.Consultas
+{
+    internal sealed class NameOnlyTableMappingProvider
+    {
+        private readonly TableMappingProvider tableMappingProvider;
+
+        public NameOnlyTableMappingProvider(IEnumerable<TableMapping> tableMappings)
+        {
+            tableMappingProvider = new TableMappingProvider
+                (tableMappings
+                .Where(tm => NamedModelColumnGroup.IsNamed(tm))
+                .Select(tm =>
+                 {
+                     var primaryKeys = new HashSet<string>(tm.GetPrimaryKeyColumns().Select(x => x.Name), StringComparer.Ordinal);
+                     foreach (var association in tm.GetAssociations())
+                         primaryKeys.Add(association.ColumnName);
+                     primaryKeys.Add(NamedModelColumnGroup.GetNameColumn(tm).Name);
+                     var mapping = tm.ToSubsetMapping(primaryKeys);
+                     return mapping;
+                 }));
+        }
+
+        public IEnumerable<TableMapping> WithDependencies(TableMapping tableMapping)
+            => tableMapping.WithDependencies(tableMappingProvider);
+    }
+}

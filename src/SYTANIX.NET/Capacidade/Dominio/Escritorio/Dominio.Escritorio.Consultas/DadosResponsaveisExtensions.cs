@@ -1,0 +1,33 @@
+using System;
+using System.Linq;
+
+using System.Threading;
+using System.Threading.Tasks;
+
+
+using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens;
+using Solribex.Dominio.Aplicacao.Consulta;
+using Solribex.Infrastructure.Database.RepositoryServicing;
+
+namespace Solribex.Capacidade.Dominio.Escritorio.Consultas
+{
+    internal static class DadosResponsaveisExtensions
+    {
+        public static async Task<PaginaResultado<TModel>> PreencherResponsaveis<TModel, TResponsavel>
+            (this PaginaResultado<TModel> pagina,
+             Func<TModel, TResponsavel[], TModel> unirResponsaveis,
+             RepositoryQuery<System.Collections.Generic.IEnumerable<int>, ResponsavelComAssociacao<TResponsavel>[]> obterResponsaveis,
+             CancellationToken cancellationToken)
+            where TModel : Monitoravel<TResponsavel>
+            where TResponsavel : Responsavel
+        {
+            var responsaveisComAssociacao = await obterResponsaveis.Execute
+                (pagina.Resultados.Select(x => x.Responsaveis.Count), cancellationToken: cancellationToken).ConfigureAwait(false);
+            var mapResponsaveis = responsaveisComAssociacao.ToLookup(x => x.Relacionamento, x => x.Responsavel);
+            var modelosBuilder = pagina.Resultados.ToBuilder();
+            for (int i = 0; i < modelosBuilder.Count; i++)
+                modelosBuilder[i] = unirResponsaveis(modelosBuilder[i], mapResponsaveis[modelosBuilder[i].Responsaveis.Count].ToArray());
+            return new PaginaResultado<TModel>(pagina.Pagina, pagina.Total, modelosBuilder.MoveToImmutable());
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using System.Threading;
+using System.Threading.Tasks;
+using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloEmpresa.FrentesTrabalho;
+using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloEmpresa.FrentesTrabalho.Dados;
+using Solribex.Domain.Application.Messaging;
+using Solribex.Infrastructure.Database.RepositoryServicing;
+using Solribex.Infrastructure.Database.RepositoryServicing.Factories;
+
+namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEmpresa.FrentesTrabalho
+{
+    internal sealed class ConsultaContarNumeroFrentesTrabalho : QueryHandler<ContarNumeroFrentesTrabalho, long>
+    {
+        public ConsultaContarNumeroFrentesTrabalho(CountAllFactory<FrenteTrabalho> countAllFactory)
+        {
+            this.countQuery = countAllFactory.Create();
+        }
+
+        public Task<long> Handle(ContarNumeroFrentesTrabalho request, CancellationToken cancellationToken)
+        {
+            return countQuery.Execute(cancellationToken);
+        }
+
+        private readonly RepositoryQuery<Void, long> countQuery;
+    }
+}
