@@ -25,110 +25,110 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.DependencyInversion
 
             yield return new AplicativosContainerBuilder();
 
-            yield return new AtividadesContainerBuilder();
+            // pendente yield return new AtividadesContainerBuilder();
 
-            yield return new ImplementosContainerBuilder();
+            // pendente yield return new ImplementosContainerBuilder();
 
-            yield return new OperacoesContainerBuilder();
+            // pendente yield return new OperacoesContainerBuilder();
 
-            yield return new ImplementosOperacaoContainerBuilder();
+            // pendente yield return new ImplementosOperacaoContainerBuilder();
 
-            yield return new TiposImplementoAtividadeContainerBuilder();
+            // pendente yield return new TiposImplementoAtividadeContainerBuilder();
 
-            yield return new FrotasAtividadeContainerBuilder();
+            // pendente yield return new FrotasAtividadeContainerBuilder();
 
-            yield return new ReceitasOperacaoContainerBuilder();
+            // pendente yield return new ReceitasOperacaoContainerBuilder();
 
-            yield return new TiposAtividadeContainerBuilder();
+            // pendente yield return new TiposAtividadeContainerBuilder();
 
-            yield return new TiposImplementoContainerBuilder();
+            // pendente yield return new TiposImplementoContainerBuilder();
 
-            yield return new EmpresasContainerBuilder();
+            // pendente yield return new EmpresasContainerBuilder();
 
-            yield return new FrentesTrabalhoContainerBuilder();
+            // pendente yield return new FrentesTrabalhoContainerBuilder();
 
-            yield return new TurnosContainerBuilder();
+            // pendente yield return new TurnosContainerBuilder();
 
 
-            yield return new EventosContainerBuilder();
+            // pendente yield return new EventosContainerBuilder();
 
-            yield return new BlocosContainerBuilder();
+            // pendente yield return new BlocosContainerBuilder();
 
-            yield return new FazendasContainerBuilder();
+            // pendente yield return new FazendasContainerBuilder();
 
-            yield return new TalhoesContainerBuilder();
+            // pendente yield return new TalhoesContainerBuilder();
 
-            yield return new MissoesContainerBuilder();
+            // pendente yield return new MissoesContainerBuilder();
 
-            yield return new ReceitasMissaoContainerBuilder();
+            // pendente yield return new ReceitasMissaoContainerBuilder();
 
-            yield return new CargosContainerBuilder();
+            // pendente yield return new CargosContainerBuilder();
 
-            yield return new PessoasContainerBuilder();
+            // pendente yield return new PessoasContainerBuilder();
 
-            yield return new PlanejamentosContainerBuilder();
+            // pendente yield return new PlanejamentosContainerBuilder();
 
-            yield return new FrentesTrabalhoPlanejamentoContainerBuilder();
+            // pendente yield return new FrentesTrabalhoPlanejamentoContainerBuilder();
 
-            yield return new MicroPlanejamentosContainerBuilder();
+            // pendente yield return new MicroPlanejamentosContainerBuilder();
 
-            yield return new FrentesTrabalhoMicroPlanejamentoContainerBuilder();
+            // pendente yield return new FrentesTrabalhoMicroPlanejamentoContainerBuilder();
 
-            yield return new OrdensServicoContainerBuilder();
+            // pendente yield return new OrdensServicoContainerBuilder();
 
-            yield return new FrentesTrabalhoOrdemServicoContainerBuilder();
+            // pendente yield return new FrentesTrabalhoOrdemServicoContainerBuilder();
 
-            yield return new MotoristasContainerBuilder();
+            // pendente yield return new MotoristasContainerBuilder();
 
-            yield return new CategoriasProdutoContainerBuilder();
+            // pendente yield return new CategoriasProdutoContainerBuilder();
 
-            yield return new ProdutosContainerBuilder();
+            // pendente yield return new ProdutosContainerBuilder();
 
-            yield return new ReceitasContainerBuilder();
+            // pendente yield return new ReceitasContainerBuilder();
 
-            yield return new TiposProdutoContainerBuilder();
+            // pendente yield return new TiposProdutoContainerBuilder();
 
-            yield return new DispositivosContainerBuilder();
+            // pendente yield return new DispositivosContainerBuilder();
 
-            yield return new FrotasContainerBuilder();
+            // pendente yield return new FrotasContainerBuilder();
 
-            yield return new RegistrosFrenteTrabalhoVeiculoContainerBuilder();
+            // pendente yield return new RegistrosFrenteTrabalhoVeiculoContainerBuilder();
 
-            yield return new VeiculosContainerBuilder();
+            // pendente yield return new VeiculosContainerBuilder();
 
-            yield return new ContratoEstrategicoContainerBuilder();
+            // pendente yield return new ContratoEstrategicoContainerBuilder();
 
-            yield return new ContratoTaticoContainerBuilder();
+            // pendente yield return new ContratoTaticoContainerBuilder();
 
-            yield return new ContratoOperacionalContainerBuilder();
+            // pendente yield return new ContratoOperacionalContainerBuilder();
 
-            yield return new ReceitasContratoOperacionalContainerBuilder();
+            // pendente yield return new ReceitasContratoOperacionalContainerBuilder();
 
-            yield return new ChecklistsImplementoContainerBuilder();
+            // pendente yield return new ChecklistsImplementoContainerBuilder();
 
-            yield return new ChecklistsVeiculoContainerBuilder();
+            // pendente yield return new ChecklistsVeiculoContainerBuilder();
 
-            yield return new ItensChecklistImplementoContainerBuilder();
+            // pendente yield return new ItensChecklistImplementoContainerBuilder();
 
-            yield return new ItensChecklistVeiculoContainerBuilder();
+            // pendente yield return new ItensChecklistVeiculoContainerBuilder();
 
-            yield return new ConfiguracoesOperacaoContainerBuilder();
+            // pendente yield return new ConfiguracoesOperacaoContainerBuilder();
 
-            yield return new ProdutosAplicacaoContainerBuilder();
+            // pendente yield return new ProdutosAplicacaoContainerBuilder();
 
-            yield return new SecoesProdutoAplicacaoContainerBuilder();
+            // pendente yield return new SecoesProdutoAplicacaoContainerBuilder();
 
-            yield return new ControladoresConfiguracaoContainerBuilder();
+            // pendente yield return new ControladoresConfiguracaoContainerBuilder();
 
-            yield return new SecoesControladorContainerBuilder();
+            // pendente yield return new SecoesControladorContainerBuilder();
 
-            yield return new SensoresConfiguracaoOperacaoContainerBuilder();
+            // pendente yield return new SensoresConfiguracaoOperacaoContainerBuilder();
 
-            yield return new SensoresControladorContainerBuilder();
+            // pendente yield return new SensoresControladorContainerBuilder();
 
-            yield return new SensoresProdutoAplicacaoContainerBuilder();
+            // pendente yield return new SensoresProdutoAplicacaoContainerBuilder();
 
-            yield return new SensoresSecaoProdutoAplicacaoContainerBuilder();
+            // pendente yield return new SensoresSecaoProdutoAplicacaoContainerBuilder();
         }
     }
 }

@@ -1,67 +1,67 @@
 using System.Collections.Generic;
 using System.Linq;
 using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.Aplicativos;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.Atividades;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.FrotasAtividade;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.Implementos;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.ImplementosOperacao;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.Operacoes;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.ReceitasOperacao;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.TiposAtividade;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.TiposImplemento;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.TiposImplementoAtividade;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloChecklist.ChecklistsImplemento;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloChecklist.ChecklistsVeiculo;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloChecklist.ItensChecklistImplemento;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloChecklist.ItensChecklistVeiculo;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOperacao.ConfiguracoesOperacao;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOperacao.Controladores;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOperacao.ProdutosAplicacao;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOperacao.SecoesControlador;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOperacao.SecoesProdutoAplicacao;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOperacao.SensoresConfiguracaoOperacao;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOperacao.SensoresControlador;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOperacao.SensoresProdutoAplicacao;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOperacao.SensoresSecaoProdutoAplicacao;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloContrato.ContratosEstrategicos;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloContrato.ContratosOperacionais;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloContrato.ContratosTaticos;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloContrato.ReceitasContratoOperacional;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEmpresa.Empresas;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEmpresa.FrentesTrabalho;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEmpresa.Turnos;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEvento.EventosAlarme;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEvento.EventosGasto;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEvento.EventosManutencao;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEvento.EventosOcupacao;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEvento.EventosSensor;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEvento.TiposEventoAlarme;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEvento.TiposEventoGasto;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEvento.TiposEventoManutencao;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEvento.TiposEventoOcupacao;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEvento.TiposEventoSensor;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloLocal.Blocos;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloLocal.Fazendas;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloLocal.Talhoes;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloMissao.Missoes;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloMissao.ReceitasMissao;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPessoa.Cargos;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPessoa.Pessoas;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPlanejamento.FrentesTrabalhoMicroPlanejamento;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPlanejamento.FrentesTrabalhoOrdemServico;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPlanejamento.FrentesTrabalhoPlanejamento;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPlanejamento.MicroPlanejamentos;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPlanejamento.Motoristas;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPlanejamento.OrdensServico;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPlanejamento.Planejamentos;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloProduto.CategoriasProduto;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloProduto.Produtos;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloProduto.Receitas;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloProduto.TiposProduto;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloVeiculo.Dispositivos;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloVeiculo.Frotas;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloVeiculo.RegistrosFrenteTrabalhoVeiculo;
-using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloVeiculo.Veiculos;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.Atividades;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.FrotasAtividade;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.Implementos;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.ImplementosOperacao;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.Operacoes;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.ReceitasOperacao;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.TiposAtividade;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.TiposImplemento;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.TiposImplementoAtividade;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloChecklist.ChecklistsImplemento;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloChecklist.ChecklistsVeiculo;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloChecklist.ItensChecklistImplemento;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloChecklist.ItensChecklistVeiculo;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOperacao.ConfiguracoesOperacao;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOperacao.Controladores;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOperacao.ProdutosAplicacao;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOperacao.SecoesControlador;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOperacao.SecoesProdutoAplicacao;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOperacao.SensoresConfiguracaoOperacao;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOperacao.SensoresControlador;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOperacao.SensoresProdutoAplicacao;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOperacao.SensoresSecaoProdutoAplicacao;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloContrato.ContratosEstrategicos;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloContrato.ContratosOperacionais;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloContrato.ContratosTaticos;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloContrato.ReceitasContratoOperacional;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEmpresa.Empresas;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEmpresa.FrentesTrabalho;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEmpresa.Turnos;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEvento.EventosAlarme;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEvento.EventosGasto;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEvento.EventosManutencao;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEvento.EventosOcupacao;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEvento.EventosSensor;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEvento.TiposEventoAlarme;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEvento.TiposEventoGasto;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEvento.TiposEventoManutencao;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEvento.TiposEventoOcupacao;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEvento.TiposEventoSensor;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloLocal.Blocos;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloLocal.Fazendas;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloLocal.Talhoes;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloMissao.Missoes;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloMissao.ReceitasMissao;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPessoa.Cargos;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPessoa.Pessoas;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPlanejamento.FrentesTrabalhoMicroPlanejamento;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPlanejamento.FrentesTrabalhoOrdemServico;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPlanejamento.FrentesTrabalhoPlanejamento;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPlanejamento.MicroPlanejamentos;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPlanejamento.Motoristas;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPlanejamento.OrdensServico;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPlanejamento.Planejamentos;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloProduto.CategoriasProduto;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloProduto.Produtos;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloProduto.Receitas;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloProduto.TiposProduto;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloVeiculo.Dispositivos;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloVeiculo.Frotas;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloVeiculo.RegistrosFrenteTrabalhoVeiculo;
+// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloVeiculo.Veiculos;
 using Solribex.Infrastructure.DependencyInversion;
 
 namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.DependencyInversion.Builder
@@ -86,502 +86,563 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.DependencyInversion.B
 
         private static IEnumerable<ContainerRegistration> GetAtividadesRegistrations()
         {
-            yield return CreateSingleton<AplicativoAtividadeDatabaseAdapter>();
-            yield return CreateSingleton<AtividadeDatabaseAdapter>();
-            yield return CreateSingleton<NomeAtividadeDatabaseAdapter>();
-            yield return CreateSingleton<ResponsavelAtividadeDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasAtividadeDatabaseAdapter>();
-            yield return CreateSingleton<TipoAtividadeAtividadeDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<AplicativoAtividadeDatabaseAdapter>();
+            // pendente yield return CreateSingleton<AtividadeDatabaseAdapter>();
+            // pendente yield return CreateSingleton<NomeAtividadeDatabaseAdapter>();
+            // pendente yield return CreateSingleton<ResponsavelAtividadeDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasAtividadeDatabaseAdapter>();
+            // pendente yield return CreateSingleton<TipoAtividadeAtividadeDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetFrotasAtividadeRegistrations()
         {
-            yield return CreateSingleton<AtividadeFrotaAtividadeDatabaseAdapter>();
-            yield return CreateSingleton<FrotaAtividadeDatabaseAdapter>();
-            yield return CreateSingleton<FrotaFrotaAtividadeDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasFrotaAtividadeDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<AtividadeFrotaAtividadeDatabaseAdapter>();
+            // pendente yield return CreateSingleton<FrotaAtividadeDatabaseAdapter>();
+            // pendente yield return CreateSingleton<FrotaFrotaAtividadeDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasFrotaAtividadeDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetImplementosRegistrations()
         {
-            yield return CreateSingleton<EmpresaImplementoDatabaseAdapter>();
-            yield return CreateSingleton<ImplementoDatabaseAdapter>();
-            yield return CreateSingleton<NomeImplementoDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasImplementoDatabaseAdapter>();
-            yield return CreateSingleton<TipoImplementoImplementoDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<EmpresaImplementoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<ImplementoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<NomeImplementoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasImplementoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<TipoImplementoImplementoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetImplementosOperacaoRegistrations()
         {
-            yield return CreateSingleton<ImplementoImplementoOperacaoDatabaseAdapter>();
-            yield return CreateSingleton<ImplementoOperacaoDatabaseAdapter>();
-            yield return CreateSingleton<OperacaoImplementoOperacaoDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasImplementoOperacaoDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<ImplementoImplementoOperacaoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<ImplementoOperacaoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<OperacaoImplementoOperacaoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasImplementoOperacaoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetOperacoesRegistrations()
         {
-            yield return CreateSingleton<AtividadeOperacaoDatabaseAdapter>();
-            yield return CreateSingleton<NomeOperacaoDatabaseAdapter>();
-            yield return CreateSingleton<OperacaoDatabaseAdapter>();
-            yield return CreateSingleton<ResponsavelOperacaoDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasOperacaoDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<AtividadeOperacaoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<NomeOperacaoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<OperacaoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<ResponsavelOperacaoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasOperacaoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetReceitasOperacaoRegistrations()
         {
-            yield return CreateSingleton<OperacaoReceitaOperacaoDatabaseAdapter>();
-            yield return CreateSingleton<ReceitaOperacaoDatabaseAdapter>();
-            yield return CreateSingleton<ReceitaReceitaOperacaoDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasReceitaOperacaoDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<OperacaoReceitaOperacaoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<ReceitaOperacaoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<ReceitaReceitaOperacaoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasReceitaOperacaoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetTiposAtividadeRegistrations()
         {
-            yield return CreateSingleton<NomeTipoAtividadeDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasTipoAtividadeDatabaseAdapter>();
-            yield return CreateSingleton<TipoAtividadeDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<NomeTipoAtividadeDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasTipoAtividadeDatabaseAdapter>();
+            // pendente yield return CreateSingleton<TipoAtividadeDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetTiposImplementoRegistrations()
         {
-            yield return CreateSingleton<ChecklistImplementoTipoImplementoDatabaseAdapter>();
-            yield return CreateSingleton<NomeTipoImplementoDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasTipoImplementoDatabaseAdapter>();
-            yield return CreateSingleton<TipoImplementoDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<ChecklistImplementoTipoImplementoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<NomeTipoImplementoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasTipoImplementoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<TipoImplementoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetTiposImplementoAtividadeRegistrations()
         {
-            yield return CreateSingleton<AtividadeTipoImplementoAtividadeDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasTipoImplementoAtividadeDatabaseAdapter>();
-            yield return CreateSingleton<TipoImplementoAtividadeDatabaseAdapter>();
-            yield return CreateSingleton<TipoImplementoTipoImplementoAtividadeDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<AtividadeTipoImplementoAtividadeDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasTipoImplementoAtividadeDatabaseAdapter>();
+            // pendente yield return CreateSingleton<TipoImplementoAtividadeDatabaseAdapter>();
+            // pendente yield return CreateSingleton<TipoImplementoTipoImplementoAtividadeDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetChecklistsImplementoRegistrations()
         {
-            yield return CreateSingleton<ChecklistImplementoDatabaseAdapter>();
-            yield return CreateSingleton<NomeChecklistImplementoDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasChecklistImplementoDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<ChecklistImplementoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<NomeChecklistImplementoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasChecklistImplementoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetChecklistsVeiculoRegistrations()
         {
-            yield return CreateSingleton<ChecklistVeiculoDatabaseAdapter>();
-            yield return CreateSingleton<NomeChecklistVeiculoDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasChecklistVeiculoDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<ChecklistVeiculoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<NomeChecklistVeiculoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasChecklistVeiculoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetItensChecklistImplementoRegistrations()
         {
-            yield return CreateSingleton<ChecklistImplementoItemChecklistImplementoDatabaseAdapter>();
-            yield return CreateSingleton<ItemChecklistImplementoDatabaseAdapter>();
-            yield return CreateSingleton<NomeItemChecklistImplementoDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasItemChecklistImplementoDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<ChecklistImplementoItemChecklistImplementoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<ItemChecklistImplementoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<NomeItemChecklistImplementoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasItemChecklistImplementoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetItensChecklistVeiculoRegistrations()
         {
-            yield return CreateSingleton<ChecklistVeiculoItemChecklistVeiculoDatabaseAdapter>();
-            yield return CreateSingleton<ItemChecklistVeiculoDatabaseAdapter>();
-            yield return CreateSingleton<NomeItemChecklistVeiculoDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasItemChecklistVeiculoDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<ChecklistVeiculoItemChecklistVeiculoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<ItemChecklistVeiculoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<NomeItemChecklistVeiculoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasItemChecklistVeiculoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetConfiguracoesOperacaoRegistrations()
         {
-            yield return CreateSingleton<ConfiguracaoOperacaoDatabaseAdapter>();
-            yield return CreateSingleton<NomeConfiguracaoOperacaoDatabaseAdapter>();
-            yield return CreateSingleton<OperacaoConfiguracaoOperacaoDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasConfiguracaoOperacaoDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<ConfiguracaoOperacaoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<NomeConfiguracaoOperacaoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<OperacaoConfiguracaoOperacaoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasConfiguracaoOperacaoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetControladoresRegistrations()
         {
-            yield return CreateSingleton<ControladorDatabaseAdapter>();
-            yield return CreateSingleton<NomeControladorDatabaseAdapter>();
-            yield return CreateSingleton<SecaoProdutoAplicacaoControladorDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasControladorDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<ControladorDatabaseAdapter>();
+            // pendente yield return CreateSingleton<NomeControladorDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SecaoProdutoAplicacaoControladorDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasControladorDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetProdutosAplicacaoRegistrations()
         {
-            yield return CreateSingleton<ConfiguracaoOperacaoProdutoAplicacaoDatabaseAdapter>();
-            yield return CreateSingleton<NomeProdutoAplicacaoDatabaseAdapter>();
-            yield return CreateSingleton<ProdutoAplicacaoDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasProdutoAplicacaoDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<ConfiguracaoOperacaoProdutoAplicacaoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<NomeProdutoAplicacaoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<ProdutoAplicacaoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasProdutoAplicacaoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetSecoesControladorRegistrations()
         {
-            yield return CreateSingleton<ControladorSecaoControladorDatabaseAdapter>();
-            yield return CreateSingleton<NomeSecaoControladorDatabaseAdapter>();
-            yield return CreateSingleton<SecaoControladorDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasSecaoControladorDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<ControladorSecaoControladorDatabaseAdapter>();
+            // pendente yield return CreateSingleton<NomeSecaoControladorDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SecaoControladorDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasSecaoControladorDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetSecoesProdutoAplicacaoRegistrations()
         {
-            yield return CreateSingleton<NomeSecaoProdutoAplicacaoDatabaseAdapter>();
-            yield return CreateSingleton<ProdutoAplicacaoSecaoProdutoAplicacaoDatabaseAdapter>();
-            yield return CreateSingleton<SecaoProdutoAplicacaoDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasSecaoProdutoAplicacaoDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<NomeSecaoProdutoAplicacaoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<ProdutoAplicacaoSecaoProdutoAplicacaoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SecaoProdutoAplicacaoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasSecaoProdutoAplicacaoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetSensoresConfiguracaoOperacaoRegistrations()
         {
-            yield return CreateSingleton<ConfiguracaoOperacaoSensorConfiguracaoOperacaoDatabaseAdapter>();
-            yield return CreateSingleton<EventoSensorSensorConfiguracaoOperacaoDatabaseAdapter>();
-            yield return CreateSingleton<NomeSensorConfiguracaoOperacaoDatabaseAdapter>();
-            yield return CreateSingleton<SensorConfiguracaoOperacaoDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasSensorConfiguracaoOperacaoDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<ConfiguracaoOperacaoSensorConfiguracaoOperacaoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<EventoSensorSensorConfiguracaoOperacaoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<NomeSensorConfiguracaoOperacaoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SensorConfiguracaoOperacaoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasSensorConfiguracaoOperacaoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetSensoresControladorRegistrations()
         {
-            yield return CreateSingleton<ControladorSensorControladorDatabaseAdapter>();
-            yield return CreateSingleton<EventoSensorSensorControladorDatabaseAdapter>();
-            yield return CreateSingleton<NomeSensorControladorDatabaseAdapter>();
-            yield return CreateSingleton<SensorControladorDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasSensorControladorDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<ControladorSensorControladorDatabaseAdapter>();
+            // pendente yield return CreateSingleton<EventoSensorSensorControladorDatabaseAdapter>();
+            // pendente yield return CreateSingleton<NomeSensorControladorDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SensorControladorDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasSensorControladorDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetSensoresProdutoAplicacaoRegistrations()
         {
-            yield return CreateSingleton<EventoSensorSensorProdutoAplicacaoDatabaseAdapter>();
-            yield return CreateSingleton<NomeSensorProdutoAplicacaoDatabaseAdapter>();
-            yield return CreateSingleton<ProdutoAplicacaoSensorProdutoAplicacaoDatabaseAdapter>();
-            yield return CreateSingleton<SensorProdutoAplicacaoDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasSensorProdutoAplicacaoDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<EventoSensorSensorProdutoAplicacaoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<NomeSensorProdutoAplicacaoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<ProdutoAplicacaoSensorProdutoAplicacaoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SensorProdutoAplicacaoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasSensorProdutoAplicacaoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetSensoresSecaoProdutoAplicacaoRegistrations()
         {
-            yield return CreateSingleton<EventoSensorSensorSecaoProdutoAplicacaoDatabaseAdapter>();
-            yield return CreateSingleton<NomeSensorSecaoProdutoAplicacaoDatabaseAdapter>();
-            yield return CreateSingleton<SecaoProdutoAplicacaoSensorSecaoProdutoAplicacaoDatabaseAdapter>();
-            yield return CreateSingleton<SensorSecaoProdutoAplicacaoDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasSensorSecaoProdutoAplicacaoDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<EventoSensorSensorSecaoProdutoAplicacaoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<NomeSensorSecaoProdutoAplicacaoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SecaoProdutoAplicacaoSensorSecaoProdutoAplicacaoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SensorSecaoProdutoAplicacaoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasSensorSecaoProdutoAplicacaoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetContratosEstrategicosRegistrations()
         {
-            yield return CreateSingleton<ContratoEstrategicoDatabaseAdapter>();
-            yield return CreateSingleton<NomeContratoEstrategicoDatabaseAdapter>();
-            yield return CreateSingleton<PlanejamentoContratoEstrategicoDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasContratoEstrategicoDatabaseAdapter>();
-            yield return CreateSingleton<TipoAtividadeContratoEstrategicoDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<ContratoEstrategicoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<NomeContratoEstrategicoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<PlanejamentoContratoEstrategicoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasContratoEstrategicoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<TipoAtividadeContratoEstrategicoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetContratosOperacionaisRegistrations()
         {
-            yield return CreateSingleton<ContratoOperacionalDatabaseAdapter>();
-            yield return CreateSingleton<NomeContratoOperacionalDatabaseAdapter>();
-            yield return CreateSingleton<OperacaoContratoOperacionalDatabaseAdapter>();
-            yield return CreateSingleton<OrdemServicoContratoOperacionalDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasContratoOperacionalDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<ContratoOperacionalDatabaseAdapter>();
+            // pendente yield return CreateSingleton<NomeContratoOperacionalDatabaseAdapter>();
+            // pendente yield return CreateSingleton<OperacaoContratoOperacionalDatabaseAdapter>();
+            // pendente yield return CreateSingleton<OrdemServicoContratoOperacionalDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasContratoOperacionalDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetContratosTaticosRegistrations()
         {
-            yield return CreateSingleton<AtividadeContratoTaticoDatabaseAdapter>();
-            yield return CreateSingleton<ContratoTaticoDatabaseAdapter>();
-            yield return CreateSingleton<MicroPlanejamentoContratoTaticoDatabaseAdapter>();
-            yield return CreateSingleton<NomeContratoTaticoDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasContratoTaticoDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<AtividadeContratoTaticoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<ContratoTaticoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<MicroPlanejamentoContratoTaticoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<NomeContratoTaticoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasContratoTaticoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetReceitasContratoOperacionalRegistrations()
         {
-            yield return CreateSingleton<ContratoOperacionalReceitaContratoOperacionalDatabaseAdapter>();
-            yield return CreateSingleton<ReceitaContratoOperacionalDatabaseAdapter>();
-            yield return CreateSingleton<ReceitaReceitaContratoOperacionalDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasReceitaContratoOperacionalDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<ContratoOperacionalReceitaContratoOperacionalDatabaseAdapter>();
+            // pendente yield return CreateSingleton<ReceitaContratoOperacionalDatabaseAdapter>();
+            // pendente yield return CreateSingleton<ReceitaReceitaContratoOperacionalDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasReceitaContratoOperacionalDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetEmpresasRegistrations()
         {
-            yield return CreateSingleton<EmpresaDatabaseAdapter>();
-            yield return CreateSingleton<NomeEmpresaDatabaseAdapter>();
-            yield return CreateSingleton<ResponsavelEmpresaDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasEmpresaDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<EmpresaDatabaseAdapter>();
+            // pendente yield return CreateSingleton<NomeEmpresaDatabaseAdapter>();
+            // pendente yield return CreateSingleton<ResponsavelEmpresaDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasEmpresaDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetFrentesTrabalhoRegistrations()
         {
-            yield return CreateSingleton<FrenteTrabalhoDatabaseAdapter>();
-            yield return CreateSingleton<NomeFrenteTrabalhoDatabaseAdapter>();
-            yield return CreateSingleton<ResponsavelFrenteTrabalhoDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasFrenteTrabalhoDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<FrenteTrabalhoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<NomeFrenteTrabalhoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<ResponsavelFrenteTrabalhoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasFrenteTrabalhoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetTurnosRegistrations()
         {
-            yield return CreateSingleton<EmpresaTurnoDatabaseAdapter>();
-            yield return CreateSingleton<NomeTurnoDatabaseAdapter>();
-            yield return CreateSingleton<ResponsavelTurnoDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasTurnoDatabaseAdapter>();
-            yield return CreateSingleton<TurnoDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<EmpresaTurnoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<NomeTurnoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<ResponsavelTurnoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasTurnoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<TurnoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetEventosAlarmeRegistrations()
         {
-            yield return CreateSingleton<EventoAlarmeDatabaseAdapter>();
-            yield return CreateSingleton<NomeEventoAlarmeDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasEventoAlarmeDatabaseAdapter>();
-            yield return CreateSingleton<TipoEventoAlarmeEventoAlarmeDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<EventoAlarmeDatabaseAdapter>();
+            // pendente yield return CreateSingleton<NomeEventoAlarmeDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasEventoAlarmeDatabaseAdapter>();
+            // pendente yield return CreateSingleton<TipoEventoAlarmeEventoAlarmeDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetEventosGastoRegistrations()
         {
-            yield return CreateSingleton<EventoGastoDatabaseAdapter>();
-            yield return CreateSingleton<NomeEventoGastoDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasEventoGastoDatabaseAdapter>();
-            yield return CreateSingleton<TipoEventoGastoEventoGastoDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<EventoGastoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<NomeEventoGastoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasEventoGastoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<TipoEventoGastoEventoGastoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetEventosManutencaoRegistrations()
         {
-            yield return CreateSingleton<EventoManutencaoDatabaseAdapter>();
-            yield return CreateSingleton<NomeEventoManutencaoDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasEventoManutencaoDatabaseAdapter>();
-            yield return CreateSingleton<TipoEventoManutencaoEventoManutencaoDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<EventoManutencaoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<NomeEventoManutencaoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasEventoManutencaoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<TipoEventoManutencaoEventoManutencaoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetEventosOcupacaoRegistrations()
         {
-            yield return CreateSingleton<EventoOcupacaoDatabaseAdapter>();
-            yield return CreateSingleton<NomeEventoOcupacaoDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasEventoOcupacaoDatabaseAdapter>();
-            yield return CreateSingleton<TipoEventoOcupacaoEventoOcupacaoDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<EventoOcupacaoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<NomeEventoOcupacaoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasEventoOcupacaoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<TipoEventoOcupacaoEventoOcupacaoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetEventosSensorRegistrations()
         {
-            yield return CreateSingleton<EventoSensorDatabaseAdapter>();
-            yield return CreateSingleton<NomeEventoSensorDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasEventoSensorDatabaseAdapter>();
-            yield return CreateSingleton<TipoEventoSensorEventoSensorDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<EventoSensorDatabaseAdapter>();
+            // pendente yield return CreateSingleton<NomeEventoSensorDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasEventoSensorDatabaseAdapter>();
+            // pendente yield return CreateSingleton<TipoEventoSensorEventoSensorDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetTiposEventoAlarmeRegistrations()
         {
-            yield return CreateSingleton<NomeTipoEventoAlarmeDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasTipoEventoAlarmeDatabaseAdapter>();
-            yield return CreateSingleton<TipoEventoAlarmeDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<NomeTipoEventoAlarmeDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasTipoEventoAlarmeDatabaseAdapter>();
+            // pendente yield return CreateSingleton<TipoEventoAlarmeDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetTiposEventoGastoRegistrations()
         {
-            yield return CreateSingleton<NomeTipoEventoGastoDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasTipoEventoGastoDatabaseAdapter>();
-            yield return CreateSingleton<TipoEventoGastoDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<NomeTipoEventoGastoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasTipoEventoGastoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<TipoEventoGastoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetTiposEventoManutencaoRegistrations()
         {
-            yield return CreateSingleton<NomeTipoEventoManutencaoDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasTipoEventoManutencaoDatabaseAdapter>();
-            yield return CreateSingleton<TipoEventoManutencaoDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<NomeTipoEventoManutencaoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasTipoEventoManutencaoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<TipoEventoManutencaoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetTiposEventoOcupacaoRegistrations()
         {
-            yield return CreateSingleton<NomeTipoEventoOcupacaoDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasTipoEventoOcupacaoDatabaseAdapter>();
-            yield return CreateSingleton<TipoEventoOcupacaoDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<NomeTipoEventoOcupacaoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasTipoEventoOcupacaoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<TipoEventoOcupacaoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetTiposEventoSensorRegistrations()
         {
-            yield return CreateSingleton<NomeTipoEventoSensorDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasTipoEventoSensorDatabaseAdapter>();
-            yield return CreateSingleton<TipoEventoSensorDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<NomeTipoEventoSensorDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasTipoEventoSensorDatabaseAdapter>();
+            // pendente yield return CreateSingleton<TipoEventoSensorDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetBlocosRegistrations()
         {
-            yield return CreateSingleton<BlocoDatabaseAdapter>();
-            yield return CreateSingleton<FazendaBlocoDatabaseAdapter>();
-            yield return CreateSingleton<NomeBlocoDatabaseAdapter>();
-            yield return CreateSingleton<ResponsavelBlocoDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasBlocoDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<BlocoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<FazendaBlocoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<NomeBlocoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<ResponsavelBlocoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasBlocoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetFazendasRegistrations()
         {
-            yield return CreateSingleton<EmpresaFazendaDatabaseAdapter>();
-            yield return CreateSingleton<FazendaDatabaseAdapter>();
-            yield return CreateSingleton<NomeFazendaDatabaseAdapter>();
-            yield return CreateSingleton<ResponsavelFazendaDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasFazendaDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<EmpresaFazendaDatabaseAdapter>();
+            // pendente yield return CreateSingleton<FazendaDatabaseAdapter>();
+            // pendente yield return CreateSingleton<NomeFazendaDatabaseAdapter>();
+            // pendente yield return CreateSingleton<ResponsavelFazendaDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasFazendaDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetTalhoesRegistrations()
         {
-            yield return CreateSingleton<BlocoTalhaoDatabaseAdapter>();
-            yield return CreateSingleton<NomeTalhaoDatabaseAdapter>();
-            yield return CreateSingleton<ResponsavelTalhaoDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasTalhaoDatabaseAdapter>();
-            yield return CreateSingleton<TalhaoDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<BlocoTalhaoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<NomeTalhaoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<ResponsavelTalhaoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasTalhaoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<TalhaoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetMissoesRegistrations()
         {
-            yield return CreateSingleton<ContratoOperacionalMissaoDatabaseAdapter>();
-            yield return CreateSingleton<MissaoDatabaseAdapter>();
-            yield return CreateSingleton<NomeMissaoDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasMissaoDatabaseAdapter>();
-            yield return CreateSingleton<TalhaoMissaoDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<ContratoOperacionalMissaoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<MissaoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<NomeMissaoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasMissaoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<TalhaoMissaoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetReceitasMissaoRegistrations()
         {
-            yield return CreateSingleton<MissaoReceitaMissaoDatabaseAdapter>();
-            yield return CreateSingleton<ReceitaMissaoDatabaseAdapter>();
-            yield return CreateSingleton<ReceitaReceitaMissaoDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasReceitaMissaoDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<MissaoReceitaMissaoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<ReceitaMissaoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<ReceitaReceitaMissaoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasReceitaMissaoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetCargosRegistrations()
         {
-            yield return CreateSingleton<CargoDatabaseAdapter>();
-            yield return CreateSingleton<NomeCargoDatabaseAdapter>();
-            yield return CreateSingleton<ResponsavelCargoDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasCargoDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<CargoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<NomeCargoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<ResponsavelCargoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasCargoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetPessoasRegistrations()
         {
-            yield return CreateSingleton<CargoPessoaDatabaseAdapter>();
-            yield return CreateSingleton<EmpresaPessoaDatabaseAdapter>();
-            yield return CreateSingleton<NomeEmailPessoaDatabaseAdapter>();
-            yield return CreateSingleton<NomePessoaDatabaseAdapter>();
-            yield return CreateSingleton<PessoaDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasPessoaDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<CargoPessoaDatabaseAdapter>();
+            // pendente yield return CreateSingleton<EmpresaPessoaDatabaseAdapter>();
+            // pendente yield return CreateSingleton<NomeEmailPessoaDatabaseAdapter>();
+            // pendente yield return CreateSingleton<NomePessoaDatabaseAdapter>();
+            // pendente yield return CreateSingleton<PessoaDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasPessoaDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetFrentesTrabalhoMicroPlanejamentoRegistrations()
         {
-            yield return CreateSingleton<FrenteTrabalhoFrenteTrabalhoMicroPlanejamentoDatabaseAdapter>();
-            yield return CreateSingleton<FrenteTrabalhoMicroPlanejamentoDatabaseAdapter>();
-            yield return CreateSingleton<MicroPlanejamentoFrenteTrabalhoMicroPlanejamentoDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasFrenteTrabalhoMicroPlanejamentoDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<FrenteTrabalhoFrenteTrabalhoMicroPlanejamentoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<FrenteTrabalhoMicroPlanejamentoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<MicroPlanejamentoFrenteTrabalhoMicroPlanejamentoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasFrenteTrabalhoMicroPlanejamentoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetFrentesTrabalhoOrdemServicoRegistrations()
         {
-            yield return CreateSingleton<FrenteTrabalhoFrenteTrabalhoOrdemServicoDatabaseAdapter>();
-            yield return CreateSingleton<FrenteTrabalhoOrdemServicoDatabaseAdapter>();
-            yield return CreateSingleton<OrdemServicoFrenteTrabalhoOrdemServicoDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasFrenteTrabalhoOrdemServicoDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<FrenteTrabalhoFrenteTrabalhoOrdemServicoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<FrenteTrabalhoOrdemServicoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<OrdemServicoFrenteTrabalhoOrdemServicoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasFrenteTrabalhoOrdemServicoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetFrentesTrabalhoPlanejamentoRegistrations()
         {
-            yield return CreateSingleton<FrenteTrabalhoFrenteTrabalhoPlanejamentoDatabaseAdapter>();
-            yield return CreateSingleton<FrenteTrabalhoPlanejamentoDatabaseAdapter>();
-            yield return CreateSingleton<PlanejamentoFrenteTrabalhoPlanejamentoDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasFrenteTrabalhoPlanejamentoDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<FrenteTrabalhoFrenteTrabalhoPlanejamentoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<FrenteTrabalhoPlanejamentoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<PlanejamentoFrenteTrabalhoPlanejamentoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasFrenteTrabalhoPlanejamentoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetMicroPlanejamentosRegistrations()
         {
-            yield return CreateSingleton<MicroPlanejamentoDatabaseAdapter>();
-            yield return CreateSingleton<NomeMicroPlanejamentoDatabaseAdapter>();
-            yield return CreateSingleton<PlanejamentoMicroPlanejamentoDatabaseAdapter>();
-            yield return CreateSingleton<ResponsavelMicroPlanejamentoDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasMicroPlanejamentoDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<MicroPlanejamentoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<NomeMicroPlanejamentoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<PlanejamentoMicroPlanejamentoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<ResponsavelMicroPlanejamentoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasMicroPlanejamentoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetMotoristasRegistrations()
         {
-            yield return CreateSingleton<MotoristaDatabaseAdapter>();
-            yield return CreateSingleton<PessoaMotoristaDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasMotoristaDatabaseAdapter>();
-            yield return CreateSingleton<VeiculoMotoristaDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<MotoristaDatabaseAdapter>();
+            // pendente yield return CreateSingleton<PessoaMotoristaDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasMotoristaDatabaseAdapter>();
+            // pendente yield return CreateSingleton<VeiculoMotoristaDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetOrdensServicoRegistrations()
         {
-            yield return CreateSingleton<MicroPlanejamentoOrdemServicoDatabaseAdapter>();
-            yield return CreateSingleton<NomeOrdemServicoDatabaseAdapter>();
-            yield return CreateSingleton<OrdemServicoDatabaseAdapter>();
-            yield return CreateSingleton<ResponsavelOrdemServicoDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasOrdemServicoDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<MicroPlanejamentoOrdemServicoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<NomeOrdemServicoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<OrdemServicoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<ResponsavelOrdemServicoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasOrdemServicoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetPlanejamentosRegistrations()
         {
-            yield return CreateSingleton<NomePlanejamentoDatabaseAdapter>();
-            yield return CreateSingleton<PlanejamentoDatabaseAdapter>();
-            yield return CreateSingleton<ResponsavelPlanejamentoDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasPlanejamentoDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<NomePlanejamentoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<PlanejamentoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<ResponsavelPlanejamentoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasPlanejamentoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetCategoriasProdutoRegistrations()
         {
-            yield return CreateSingleton<CategoriaProdutoDatabaseAdapter>();
-            yield return CreateSingleton<NomeCategoriaProdutoDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasCategoriaProdutoDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<CategoriaProdutoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<NomeCategoriaProdutoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasCategoriaProdutoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetProdutosRegistrations()
         {
-            yield return CreateSingleton<NomeProdutoDatabaseAdapter>();
-            yield return CreateSingleton<ProdutoDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasProdutoDatabaseAdapter>();
-            yield return CreateSingleton<TipoProdutoProdutoDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<NomeProdutoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<ProdutoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasProdutoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<TipoProdutoProdutoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetReceitasRegistrations()
         {
-            yield return CreateSingleton<NomeReceitaDatabaseAdapter>();
-            yield return CreateSingleton<ReceitaDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasReceitaDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<NomeReceitaDatabaseAdapter>();
+            // pendente yield return CreateSingleton<ReceitaDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasReceitaDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetTiposProdutoRegistrations()
         {
-            yield return CreateSingleton<CategoriaProdutoTipoProdutoDatabaseAdapter>();
-            yield return CreateSingleton<NomeTipoProdutoDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasTipoProdutoDatabaseAdapter>();
-            yield return CreateSingleton<TipoProdutoDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<CategoriaProdutoTipoProdutoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<NomeTipoProdutoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasTipoProdutoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<TipoProdutoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetDispositivosRegistrations()
         {
-            yield return CreateSingleton<DispositivoDatabaseAdapter>();
-            yield return CreateSingleton<EmpresaDispositivoDatabaseAdapter>();
-            yield return CreateSingleton<FrenteTrabalhoDispositivoDatabaseAdapter>();
-            yield return CreateSingleton<NomeDispositivoDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasDispositivoDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<DispositivoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<EmpresaDispositivoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<FrenteTrabalhoDispositivoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<NomeDispositivoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasDispositivoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetFrotasRegistrations()
         {
-            yield return CreateSingleton<ChecklistVeiculoFrotaDatabaseAdapter>();
-            yield return CreateSingleton<FrotaDatabaseAdapter>();
-            yield return CreateSingleton<NomeFrotaDatabaseAdapter>();
-            yield return CreateSingleton<ResponsavelFrotaDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasFrotaDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<ChecklistVeiculoFrotaDatabaseAdapter>();
+            // pendente yield return CreateSingleton<FrotaDatabaseAdapter>();
+            // pendente yield return CreateSingleton<NomeFrotaDatabaseAdapter>();
+            // pendente yield return CreateSingleton<ResponsavelFrotaDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasFrotaDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetRegistrosFrenteTrabalhoVeiculoRegistrations()
         {
-            yield return CreateSingleton<RegistroFrenteTrabalhoVeiculoDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasRegistroFrenteTrabalhoVeiculoDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<RegistroFrenteTrabalhoVeiculoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasRegistroFrenteTrabalhoVeiculoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetVeiculosRegistrations()
         {
-            yield return CreateSingleton<EmpresaVeiculoDatabaseAdapter>();
-            yield return CreateSingleton<FrenteTrabalhoVeiculoDatabaseAdapter>();
-            yield return CreateSingleton<FrotaVeiculoDatabaseAdapter>();
-            yield return CreateSingleton<NomeVeiculoDatabaseAdapter>();
-            yield return CreateSingleton<SomaReferenciasVeiculoDatabaseAdapter>();
-            yield return CreateSingleton<VeiculoDatabaseAdapter>();
+            yield break; // pendente
+            // pendente yield return CreateSingleton<EmpresaVeiculoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<FrenteTrabalhoVeiculoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<FrotaVeiculoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<NomeVeiculoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<SomaReferenciasVeiculoDatabaseAdapter>();
+            // pendente yield return CreateSingleton<VeiculoDatabaseAdapter>();
         }
     }
 }

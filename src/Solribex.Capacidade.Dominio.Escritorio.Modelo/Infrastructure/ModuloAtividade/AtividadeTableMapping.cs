@@ -1,0 +1,14 @@
+using System.Collections.Generic;
+using Solribex.Infrastructure.Database.DataMapping;
+
+namespace Solribex.Capacidade.Dominio.Escritorio.Modelo.Infrastructure.ModuloAtividade
+{
+    public sealed class AtividadeTableMapping : TableMapping
+    {
+        public string TableName => "activity";
+
+        public IEnumerable<ColumnInfo> GetColumns() => [new("idactivity", IsPrimaryKey: true), new("name"), new("idapp")];
+
+        public IEnumerable<ColumnAssociation> GetAssociations() => [new("idapp", "app", "idapp")];
+    }
+}

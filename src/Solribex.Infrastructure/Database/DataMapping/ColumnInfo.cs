@@ -1,0 +1,4 @@
+namespace Solribex.Infrastructure.Database.DataMapping
+{
+    public sealed record ColumnInfo(string Name, bool IsPrimaryKey = false);
+}

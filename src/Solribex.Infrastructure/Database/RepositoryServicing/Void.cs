@@ -1,0 +1,9 @@
+namespace Solribex.Infrastructure.Database.RepositoryServicing
+{
+    /// <summary>
+    /// O pedido de uma consulta que não recebe valores.
+    /// </summary>
+    public readonly struct Void
+    {
+    }
+}

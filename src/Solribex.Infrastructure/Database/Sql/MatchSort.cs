@@ -1,0 +1,4 @@
+namespace Solribex.Infrastructure.Database.Sql
+{
+    public sealed record MatchSort(string ColumnName, SortOrder SortOrder);
+}

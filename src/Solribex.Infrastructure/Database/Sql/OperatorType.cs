@@ -1,0 +1,8 @@
+namespace Solribex.Infrastructure.Database.Sql
+{
+    public enum OperatorType
+    {
+        Equals,
+        IsNotNull,
+    }
+}

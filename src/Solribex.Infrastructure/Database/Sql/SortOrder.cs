@@ -1,0 +1,7 @@
+namespace Solribex.Infrastructure.Database.Sql
+{
+    public enum SortOrder
+    {
+        Ascending,
+    }
+}
