@@ -7,8 +7,18 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Modelo.Infrastructure.ModuloAti
     {
         public string TableName => "activity";
 
-        public IEnumerable<ColumnInfo> GetColumns() => [new("idactivity", IsPrimaryKey: true), new("name"), new("idapp")];
+        public IEnumerable<ColumnInfo> GetColumns() =>
+        [
+            new("idactivity", IsPrimaryKey: true),
+            new("name"),
+            new("idactivitytype"),
+            new("idapp")
+        ];
 
-        public IEnumerable<ColumnAssociation> GetAssociations() => [new("idapp", "app", "idapp")];
+        public IEnumerable<ColumnAssociation> GetAssociations() =>
+        [
+            new("idactivitytype", "activitytype", "idactivitytype"),
+            new("idapp", "app", "idapp")
+        ];
     }
 }

@@ -1,7 +1,10 @@
+using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
+using Solribex.Domain.Application.DataQuery;
 using Solribex.Dominio.Aplicacao.Consulta;
 using Solribex.Infrastructure.Database.DataAccess;
+using Solribex.Infrastructure.Database.DataTransfer;
 using Solribex.Infrastructure.Database.RepositoryServicing;
 using Solribex.Infrastructure.Database.RepositoryServicing.Communication;
 
@@ -17,6 +20,13 @@ namespace Solribex.Dominio.Infraestrutura.BancoDados
 
         public static RepositoryQuery<ObterPaginaPeloPai<TParentId>, PaginaResultado<T>> ConverteParaPaginacao<TParentId, T>(this RepositoryQuery<ParentPageRequest<TParentId>, PageResponse<T>> query)
             => new Consulta<ObterPaginaPeloPai<TParentId>, ParentPageRequest<TParentId>, T>(query, x => new ParentPageRequest<TParentId>(x.IdentidadePai, Pular(x), x.TamanhoPagina));
+
+        /// <summary>
+        /// A ordenação de <see cref="ObterPaginaComCriterios"/> vem pelos nomes das propriedades; <paramref name="modelAdapter"/> dá as colunas.
+        /// </summary>
+        public static RepositoryQuery<ObterPaginaComCriterios, PaginaResultado<T>> ConverteParaPaginacao<T>(this RepositoryQuery<CriteriaPageRequest, PageResponse<T>> query, DataModelToDatabaseAdapter<T> modelAdapter)
+            => new Consulta<ObterPaginaComCriterios, CriteriaPageRequest, T>(query, x => new CriteriaPageRequest(
+                x.Criterios, x.Ordenacao.Select(o => o with { ColumnName = modelAdapter.GetColumnName(o.ColumnName) }).ToArray(), Pular(x), x.TamanhoPagina));
 
         private static int Pular(ObterPagina pagina) => (pagina.NumeroPagina - 1) * pagina.TamanhoPagina;
 

@@ -1,6 +1,6 @@
-using System;
-using System.Threading;
 using System.Threading.Tasks;
+using System.Threading;
+using System;
 using Solribex.Infrastructure.Database.DataAccess;
 
 namespace Solribex.Infrastructure.Database.RepositoryServicing

@@ -1,5 +1,5 @@
-using System.Threading;
 using System.Threading.Tasks;
+using System.Threading;
 using Solribex.Infrastructure.Database.DataAccess;
 
 namespace Solribex.Infrastructure.Database.RepositoryServicing

@@ -1,13 +1,13 @@
-using System;
 using System.Collections.Generic;
 using System.Collections.Immutable;
 using System.Data.Common;
-using System.Threading;
 using System.Threading.Tasks;
+using System.Threading;
+using System;
 using Solribex.Infrastructure.Database.DataAccess;
 using Solribex.Infrastructure.Database.DataTransfer;
-using Solribex.Infrastructure.Database.Sql;
 using Solribex.Infrastructure.Database.RepositoryServicing.Communication;
+using Solribex.Infrastructure.Database.Sql;
 
 namespace Solribex.Infrastructure.Database.RepositoryServicing
 {

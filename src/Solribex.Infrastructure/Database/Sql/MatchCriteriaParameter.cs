@@ -1,4 +1,5 @@
 using Solribex.Infrastructure.Database.DataTransfer;
+using Solribex.Infrastructure.Database.RepositoryServicing;
 
 namespace Solribex.Infrastructure.Database.Sql
 {

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using Solribex.Infrastructure.Database.RepositoryServicing;
 using System.Text;
 using Solribex.Infrastructure.Database.DataMapping;
 using Solribex.Infrastructure.Database.DataTransfer;
@@ -38,7 +39,7 @@ namespace Solribex.Infrastructure.Database.Sql
         }
 
         /// <summary>
-        /// Para cada registro da tabela que atende a <paramref name="criteria"/>, sua chave e, em count_&lt;tabela&gt;,
+        /// Para cada registro da tabela que atende a <paramref name="criteria"/>, suas colunas e, em count_&lt;tabela&gt;,
         /// quantas linhas de cada tabela dependente apontam para ele.
         /// </summary>
         public SelectStatement BuildCountDependents(TableMapping tableMapping, IEnumerable<TableMapping> dependents, MatchCriteria criteria)
@@ -46,7 +47,7 @@ namespace Solribex.Infrastructure.Database.Sql
             var tables = Tables([tableMapping]);
             var main = tables[0];
             var context = new SqlRenderContext(Template, tables);
-            var keys = tableMapping.GetPrimaryKeyColumns().Select(x => new MappedColumn(main.Alias, x.Name));
+            var keys = tableMapping.GetColumns().Select(x => new MappedColumn(main.Alias, x.Name));
             var counts = dependents.Select(x => new MappedColumn(null, "count_" + x.TableName));
             var sql = new StringBuilder("SELECT ")
                 .AppendJoin(", ", keys.Select(x => main.Column(Template, x.ColumnName)).Concat(dependents.Select((x, i) => CountDependents(main, x, "d" + i))))

@@ -5,6 +5,6 @@ namespace Solribex.Infrastructure.Database.Sql
     /// </summary>
     public static class TableAliasing
     {
-        public static string GetTableAlias(string tableName, string aliasedBy) => tableName + "@" + aliasedBy;
+        public static string GetTableAlias(this string tableName, string aliasedBy) => tableName + "@" + aliasedBy;
     }
 }

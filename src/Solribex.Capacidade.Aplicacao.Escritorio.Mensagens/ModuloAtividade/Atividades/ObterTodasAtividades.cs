@@ -1,0 +1,6 @@
+using Solribex.Dominio.Aplicacao.Consulta;
+
+namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloAtividade.Atividades
+{
+    public sealed record ObterTodasAtividades(int NumeroPagina, int TamanhoPagina) : ObterPagina(NumeroPagina, TamanhoPagina);
+}

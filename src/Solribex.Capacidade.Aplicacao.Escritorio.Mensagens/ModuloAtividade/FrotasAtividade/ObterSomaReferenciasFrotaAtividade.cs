@@ -1,0 +1,4 @@
+namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloAtividade.FrotasAtividade
+{
+    public sealed record ObterSomaReferenciasFrotaAtividade(int IdentidadeFrota, int IdentidadeAtividade);
+}

@@ -1,0 +1,6 @@
+using Solribex.Dominio.Aplicacao.Consulta;
+
+namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloAtividade.Implementos
+{
+    public sealed record ObterTodosImplementosPorTipoImplemento(int IdentidadeTipoImplemento, int NumeroPagina, int TamanhoPagina) : ObterPagina(NumeroPagina, TamanhoPagina);
+}

@@ -1,0 +1,4 @@
+namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloAtividade.ReceitasOperacao
+{
+    public sealed record ContarNumeroReceitasOperacao;
+}

@@ -1,0 +1,4 @@
+namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloAtividade.TiposAtividade
+{
+    public sealed record ObterSomaReferenciasTipoAtividade(int Identidade);
+}

@@ -1,0 +1,4 @@
+namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloAtividade.TiposImplemento
+{
+    public sealed record ContarNumeroTiposImplemento;
+}

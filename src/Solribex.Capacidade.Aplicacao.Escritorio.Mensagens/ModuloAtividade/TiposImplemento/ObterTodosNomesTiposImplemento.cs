@@ -1,0 +1,6 @@
+using Solribex.Dominio.Aplicacao.Consulta;
+
+namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloAtividade.TiposImplemento
+{
+    public sealed record ObterTodosNomesTiposImplemento(int NumeroPagina, int TamanhoPagina) : ObterPagina(NumeroPagina, TamanhoPagina);
+}

@@ -1,0 +1,4 @@
+namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloAtividade.TiposImplementoAtividade
+{
+    public sealed record ContarNumeroTiposImplementoAtividade;
+}

@@ -1,0 +1,4 @@
+namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloChecklist.ChecklistsImplemento
+{
+    public sealed record ObterChecklistImplemento(int Identidade);
+}

@@ -1,0 +1,4 @@
+namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloChecklist.ChecklistsVeiculo.Dados
+{
+    public sealed record ChecklistVeiculo(int Identidade, string Nome);
+}

@@ -1,0 +1,4 @@
+namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloChecklist.ChecklistsVeiculo
+{
+    public sealed record ObterSomaReferenciasChecklistVeiculo(int Identidade);
+}

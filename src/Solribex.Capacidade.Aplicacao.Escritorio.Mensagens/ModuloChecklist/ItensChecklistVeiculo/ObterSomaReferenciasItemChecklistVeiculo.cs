@@ -1,0 +1,4 @@
+namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloChecklist.ItensChecklistVeiculo
+{
+    public sealed record ObterSomaReferenciasItemChecklistVeiculo(int Identidade);
+}

@@ -1,0 +1,4 @@
+namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloConfiguracaoOperacao.ProdutosAplicacao
+{
+    public sealed record ObterSomaReferenciasProdutoAplicacao(int Identidade);
+}

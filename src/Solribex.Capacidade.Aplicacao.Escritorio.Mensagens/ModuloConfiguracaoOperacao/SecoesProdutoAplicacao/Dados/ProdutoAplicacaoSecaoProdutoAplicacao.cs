@@ -1,0 +1,17 @@
+using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloConfiguracaoOperacao.ProdutosAplicacao.Dados;
+
+namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloConfiguracaoOperacao.SecoesProdutoAplicacao.Dados
+{
+    public sealed class ProdutoAplicacaoSecaoProdutoAplicacao
+    {
+        public ProdutoAplicacaoSecaoProdutoAplicacao(ConfiguracaoOperacaoProdutoAplicacao configuracaoAdapter, int idProdutoAplicacao)
+        {
+            ConfiguracaoOperacao = configuracaoAdapter;
+            Identidade = idProdutoAplicacao;
+        }
+
+        public ConfiguracaoOperacaoProdutoAplicacao ConfiguracaoOperacao { get; }
+
+        public int Identidade { get; }
+    }
+}

@@ -1,0 +1,4 @@
+namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloConfiguracaoOperacao.SecoesProdutoAplicacao
+{
+    public sealed record ObterSecaoProdutoAplicacao(int Identidade);
+}

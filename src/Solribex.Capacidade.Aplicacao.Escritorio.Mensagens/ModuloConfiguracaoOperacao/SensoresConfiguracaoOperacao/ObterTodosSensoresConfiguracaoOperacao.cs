@@ -1,0 +1,6 @@
+using Solribex.Dominio.Aplicacao.Consulta;
+
+namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloConfiguracaoOperacao.SensoresConfiguracaoOperacao
+{
+    public sealed record ObterTodosSensoresConfiguracaoOperacao(int NumeroPagina, int TamanhoPagina) : ObterPagina(NumeroPagina, TamanhoPagina);
+}

@@ -1,0 +1,4 @@
+namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloConfiguracaoOperacao.SensoresProdutoAplicacao
+{
+    public sealed record ContarNumeroSensoresProdutoAplicacao;
+}

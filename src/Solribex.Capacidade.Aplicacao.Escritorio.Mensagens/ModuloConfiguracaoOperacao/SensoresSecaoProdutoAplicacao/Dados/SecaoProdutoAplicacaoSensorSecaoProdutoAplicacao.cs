@@ -1,0 +1,6 @@
+using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloConfiguracaoOperacao.SecoesProdutoAplicacao.Dados;
+
+namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloConfiguracaoOperacao.SensoresSecaoProdutoAplicacao.Dados
+{
+    public sealed record SecaoProdutoAplicacaoSensorSecaoProdutoAplicacao(ProdutoAplicacaoSecaoProdutoAplicacao ProdutoAplicacao, int Identidade);
+}

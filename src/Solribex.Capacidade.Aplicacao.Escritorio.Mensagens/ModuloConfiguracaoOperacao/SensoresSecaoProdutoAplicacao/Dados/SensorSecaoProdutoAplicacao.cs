@@ -1,0 +1,4 @@
+namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloConfiguracaoOperacao.SensoresSecaoProdutoAplicacao.Dados
+{
+    public sealed record SensorSecaoProdutoAplicacao(SecaoProdutoAplicacaoSensorSecaoProdutoAplicacao SecaoProdutoAplicacao, EventoSensorSensorSecaoProdutoAplicacao EventoSensor, string Nome, int NumeroSensor);
+}

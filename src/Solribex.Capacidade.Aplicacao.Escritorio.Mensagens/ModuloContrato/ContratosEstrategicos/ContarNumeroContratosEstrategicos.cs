@@ -1,0 +1,4 @@
+namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloContrato.ContratosEstrategicos
+{
+    public sealed record ContarNumeroContratosEstrategicos;
+}

@@ -1,0 +1,4 @@
+namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloEmpresa.FrentesTrabalho
+{
+    public sealed record ObterSomaReferenciasFrenteTrabalho(int Identidade);
+}

@@ -1,0 +1,15 @@
+namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloEvento.EventosAlarme.Dados
+{
+    public sealed class NomeEventoAlarme
+    {
+        public NomeEventoAlarme(int identidade, string nome)
+        {
+            Identidade = identidade;
+            Nome = nome;
+        }
+
+        public int Identidade { get; }
+
+        public string Nome { get; }
+    }
+}

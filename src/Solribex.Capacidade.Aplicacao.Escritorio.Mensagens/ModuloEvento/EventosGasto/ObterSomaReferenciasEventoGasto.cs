@@ -1,0 +1,4 @@
+namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloEvento.EventosGasto
+{
+    public sealed record ObterSomaReferenciasEventoGasto(int Identidade);
+}

@@ -1,0 +1,4 @@
+namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloEvento.EventosManutencao
+{
+    public sealed record ContarNumeroEventosManutencao;
+}

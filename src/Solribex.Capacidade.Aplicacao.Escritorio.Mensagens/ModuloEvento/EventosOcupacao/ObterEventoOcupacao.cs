@@ -1,0 +1,4 @@
+namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloEvento.EventosOcupacao
+{
+    public sealed record ObterEventoOcupacao(int Identidade);
+}

@@ -1,0 +1,4 @@
+namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloEvento.TiposEventoSensor.Dados
+{
+    public sealed record NomeTipoEventoSensor(int Identidade, string Nome);
+}

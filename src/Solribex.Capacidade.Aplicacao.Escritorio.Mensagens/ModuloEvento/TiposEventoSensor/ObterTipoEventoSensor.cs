@@ -1,0 +1,4 @@
+namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloEvento.TiposEventoSensor
+{
+    public sealed record ObterTipoEventoSensor(int Identidade);
+}

@@ -1,0 +1,4 @@
+namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloPlanejamento.FrentesTrabalhoPlanejamento
+{
+    public sealed record ObterSomaReferenciasFrenteTrabalhoPlanejamento(int IdentidadeFrenteTrabalho, int IdentidadePlanejamento);
+}

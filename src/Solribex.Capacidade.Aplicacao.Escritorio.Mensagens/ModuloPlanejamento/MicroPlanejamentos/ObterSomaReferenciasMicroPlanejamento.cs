@@ -1,0 +1,4 @@
+namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloPlanejamento.MicroPlanejamentos
+{
+    public sealed record ObterSomaReferenciasMicroPlanejamento(int Identidade);
+}

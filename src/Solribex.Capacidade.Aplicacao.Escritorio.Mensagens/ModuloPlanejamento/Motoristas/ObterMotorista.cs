@@ -1,0 +1,4 @@
+namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloPlanejamento.Motoristas
+{
+    public sealed record ObterMotorista(int IdentidadePessoa, int IdentidadeVeiculo);
+}

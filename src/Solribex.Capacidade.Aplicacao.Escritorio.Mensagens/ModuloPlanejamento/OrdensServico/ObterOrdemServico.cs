@@ -1,0 +1,4 @@
+namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloPlanejamento.OrdensServico
+{
+    public sealed record ObterOrdemServico(int Identidade);
+}

@@ -1,0 +1,4 @@
+namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloProduto.Receitas
+{
+    public sealed record ObterSomaReferenciasReceita(int Identidade);
+}

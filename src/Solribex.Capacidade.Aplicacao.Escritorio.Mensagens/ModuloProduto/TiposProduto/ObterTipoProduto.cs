@@ -1,0 +1,4 @@
+namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloProduto.TiposProduto
+{
+    public sealed record ObterTipoProduto(int Identidade);
+}

@@ -1,0 +1,4 @@
+namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloVeiculo.RegistrosFrenteTrabalhoVeiculo
+{
+    public sealed record ContarNumeroRegistrosFrenteTrabalhoVeiculo;
+}

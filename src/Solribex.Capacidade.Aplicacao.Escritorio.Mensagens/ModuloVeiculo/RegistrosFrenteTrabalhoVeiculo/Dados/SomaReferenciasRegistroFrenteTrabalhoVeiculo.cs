@@ -1,0 +1,4 @@
+namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloVeiculo.RegistrosFrenteTrabalhoVeiculo.Dados
+{
+    public sealed record SomaReferenciasRegistroFrenteTrabalhoVeiculo(long Identidade, int IdentidadeFrenteTrabalho, int IdentidadeVeiculo);
+}

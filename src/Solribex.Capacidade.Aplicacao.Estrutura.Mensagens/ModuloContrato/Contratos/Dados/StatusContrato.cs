@@ -1,0 +1,8 @@
+namespace Solribex.Capacidade.Aplicacao.Estrutura.Mensagens.ModuloContrato.Contratos.Dados
+{
+    public enum StatusContrato
+    {
+        Aberto,
+        Fechado
+    }
+}

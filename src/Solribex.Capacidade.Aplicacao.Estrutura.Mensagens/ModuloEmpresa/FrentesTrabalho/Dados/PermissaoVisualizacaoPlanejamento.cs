@@ -1,0 +1,8 @@
+namespace Solribex.Capacidade.Aplicacao.Estrutura.Mensagens.ModuloEmpresa.FrentesTrabalho.Dados
+{
+    public enum PermissaoVisualizacaoPlanejamento
+    {
+        Negada,
+        Permitida
+    }
+}

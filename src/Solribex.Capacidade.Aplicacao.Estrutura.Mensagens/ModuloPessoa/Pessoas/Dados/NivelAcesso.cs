@@ -1,0 +1,8 @@
+namespace Solribex.Capacidade.Aplicacao.Estrutura.Mensagens.ModuloPessoa.Pessoas.Dados
+{
+    public enum NivelAcesso
+    {
+        Usuario,
+        Administrador
+    }
+}

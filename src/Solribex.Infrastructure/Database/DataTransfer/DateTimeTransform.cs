@@ -1,0 +1,9 @@
+using System;
+
+namespace Solribex.Infrastructure.Database.DataTransfer
+{
+    public static class DateTimeTransform
+    {
+        public static DateTime FromUnixTimeMilliseconds(long milliseconds) => DateTimeOffset.FromUnixTimeMilliseconds(milliseconds).UtcDateTime;
+    }
+}

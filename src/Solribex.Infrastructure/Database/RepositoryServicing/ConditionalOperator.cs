@@ -1,0 +1,8 @@
+namespace Solribex.Infrastructure.Database.RepositoryServicing
+{
+    public enum ConditionalOperator
+    {
+        And,
+        Or,
+    }
+}

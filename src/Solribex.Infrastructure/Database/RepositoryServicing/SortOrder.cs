@@ -1,0 +1,7 @@
+namespace Solribex.Infrastructure.Database.RepositoryServicing
+{
+    public enum SortOrder
+    {
+        Ascending,
+    }
+}

@@ -1,9 +1,0 @@
-namespace Solribex.Infrastructure.Database.RepositoryServicing
-{
-    /// <summary>
-    /// O pedido de uma consulta que não recebe valores.
-    /// </summary>
-    public readonly struct Void
-    {
-    }
-}

@@ -1,8 +1,0 @@
-namespace Solribex.Infrastructure.Database.Sql
-{
-    public enum ConditionalOperator
-    {
-        And,
-        Or,
-    }
-}

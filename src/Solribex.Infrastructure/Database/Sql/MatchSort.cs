@@ -1,4 +1,0 @@
-namespace Solribex.Infrastructure.Database.Sql
-{
-    public sealed record MatchSort(string ColumnName, SortOrder SortOrder);
-}

@@ -1,7 +1,0 @@
-namespace Solribex.Infrastructure.Database.Sql
-{
-    public enum SortOrder
-    {
-        Ascending,
-    }
-}
