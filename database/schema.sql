@@ -44,8 +44,8 @@ CREATE TABLE person (
     language text,
     login text NOT NULL,
     password text NOT NULL,
-    idcompany integer REFERENCES company (idcompany),
-    idjobtitle integer REFERENCES jobtitle (idjobtitle)
+    idcompany integer NOT NULL REFERENCES company (idcompany),
+    idjobtitle integer NOT NULL REFERENCES jobtitle (idjobtitle)
 );
 
 CREATE TABLE activity_responsible (

@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Text.Encodings.Web;
+using System.Text.Json;
 using System.Threading.Tasks;
 using Npgsql;
 using Solribex.Capacidade.Dominio.Escritorio.Exemplo;
@@ -29,6 +31,11 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.Testes
         public void Executar(string sql) => Executar(Conexao, sql);
 
         public Task<TResultado> Enviar<TMensagem, TResultado>(TMensagem mensagem) => Composicao.Enviar<TMensagem, TResultado>(Container, mensagem);
+
+        /// <summary>
+        /// O resultado em JSON compacto, para comparar de uma vez todos os valores lidos.
+        /// </summary>
+        public static string Json(object valor) => JsonSerializer.Serialize(valor, new JsonSerializerOptions { Encoder = JavaScriptEncoder.UnsafeRelaxedJsonEscaping });
 
         public void Dispose()
         {

@@ -35,6 +35,6 @@ internal sealed class ConsultaObterTodasPessoasComEmail : QueryHandler<ObterToda
 
     private static readonly MatchSort[] Ordering = new MatchSort[]
     {
-        new MatchSort(nameof(Pessoa.Nome), SortOrder.Asc)
+        new MatchSort(nameof(Pessoa.Nome), SortOrder.Ascending)
     };
 }

@@ -30,6 +30,13 @@ namespace Solribex.Infrastructure.Database
             yield return CreateSingleton<Type>(typeof(FindAllNamesFactory<>));
             yield return CreateSingleton<Type>(typeof(CountAllFactory<>));
             yield return CreateSingleton<Type>(typeof(CountDependentsFactory<,,>));
+            yield return CreateSingleton<Type>(typeof(FindOneJoinedFactory<,>));
+            yield return CreateSingleton<Type>(typeof(FindAllJoinedFactory<>));
+            yield return CreateSingleton<Type>(typeof(FindAllJoinedByParentFactory<,,>));
+            yield return CreateSingleton<Type>(typeof(FindAllJoinedWithDynamicCriteriaFactory<>));
+            yield return CreateSingleton<Type>(typeof(NonPagedFindAllJoinedFactory<>));
+            yield return CreateSingleton<Type>(typeof(NonPagedFindAllJoinedWithDynamicCriteriaFactory<>));
+            yield return CreateSingleton<Type>(typeof(NonPagedFindAllWithDynamicCriteriaFactory<>));
         }
     }
 }

@@ -7,7 +7,6 @@ using Solribex.Domain.Application.Messaging;
 using Solribex.Infrastructure.Database.RepositoryServicing;
 using Solribex.Infrastructure.Database.RepositoryServicing.Factories;
 using Solribex.Infrastructure.Database.Sql;
-using Solribex.Infrastructure.DependencyInversion.Threading;
 
 namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEmpresa.Empresas
 {

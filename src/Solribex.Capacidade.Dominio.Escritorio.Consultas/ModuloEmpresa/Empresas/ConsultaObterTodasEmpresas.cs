@@ -8,7 +8,6 @@ using Solribex.Dominio.Aplicacao.Consulta;
 using Solribex.Infrastructure.Database.RepositoryServicing;
 using Solribex.Infrastructure.Database.RepositoryServicing.Factories;
 using Solribex.Infrastructure.Database.Sql;
-using Solribex.Infrastructure.DependencyInversion.Threading;
 
 namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEmpresa.Empresas
 {

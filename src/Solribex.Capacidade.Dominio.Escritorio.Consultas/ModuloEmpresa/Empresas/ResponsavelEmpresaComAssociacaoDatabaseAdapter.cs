@@ -12,7 +12,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEmpresa.Empresa
         public ResponsavelComAssociacao<ResponsavelEmpresa> FromDataReader(MappedDbDataReader reader)
         {
             return new ResponsavelComAssociacao<ResponsavelEmpresa>(
-                identificadorAssociacao: reader.GetInt32(AssociacaoTableName, "idcompany"),
+                relacionamento: reader.GetInt32(AssociacaoTableName, "idcompany"),
                 responsavel: new ResponsavelEmpresa(
                     idpessoa: reader.GetInt32(pessoaTableName, "idperson"),
                     nome: reader.GetNotNullString(pessoaTableName, "name"),

@@ -12,7 +12,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEmpresa.Frentes
         public ResponsavelComAssociacao<ResponsavelFrenteTrabalho> FromDataReader(MappedDbDataReader reader)
         {
             return new ResponsavelComAssociacao<ResponsavelFrenteTrabalho>(
-                identificadorAssociacao: reader.GetInt32(AssociacaoTableName, "idworkfront"),
+                relacionamento: reader.GetInt32(AssociacaoTableName, "idworkfront"),
                 responsavel: new ResponsavelFrenteTrabalho(
                     idpessoa: reader.GetInt32(pessoaTableName, "idperson"),
                     nome: reader.GetString(pessoaTableName, "name"),

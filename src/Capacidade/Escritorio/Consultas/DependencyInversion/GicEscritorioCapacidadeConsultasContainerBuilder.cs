@@ -43,11 +43,11 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.DependencyInversion
 
             // pendente yield return new TiposImplementoContainerBuilder();
 
-            // pendente yield return new EmpresasContainerBuilder();
+            yield return new EmpresasContainerBuilder();
 
-            // pendente yield return new FrentesTrabalhoContainerBuilder();
+            yield return new FrentesTrabalhoContainerBuilder();
 
-            // pendente yield return new TurnosContainerBuilder();
+            yield return new TurnosContainerBuilder();
 
 
             // pendente yield return new EventosContainerBuilder();
@@ -62,9 +62,9 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.DependencyInversion
 
             // pendente yield return new ReceitasMissaoContainerBuilder();
 
-            // pendente yield return new CargosContainerBuilder();
+            yield return new CargosContainerBuilder();
 
-            // pendente yield return new PessoasContainerBuilder();
+            yield return new PessoasContainerBuilder();
 
             // pendente yield return new PlanejamentosContainerBuilder();
 

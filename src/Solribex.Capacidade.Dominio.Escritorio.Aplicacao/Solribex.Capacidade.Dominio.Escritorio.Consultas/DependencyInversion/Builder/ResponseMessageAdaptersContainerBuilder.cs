@@ -27,9 +27,9 @@ using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.Aplicativ
 // pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloContrato.ContratosOperacionais;
 // pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloContrato.ContratosTaticos;
 // pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloContrato.ReceitasContratoOperacional;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEmpresa.Empresas;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEmpresa.FrentesTrabalho;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEmpresa.Turnos;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEmpresa.Empresas;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEmpresa.FrentesTrabalho;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEmpresa.Turnos;
 // pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEvento.EventosAlarme;
 // pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEvento.EventosGasto;
 // pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEvento.EventosManutencao;
@@ -45,8 +45,8 @@ using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.Aplicativ
 // pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloLocal.Talhoes;
 // pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloMissao.Missoes;
 // pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloMissao.ReceitasMissao;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPessoa.Cargos;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPessoa.Pessoas;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPessoa.Cargos;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPessoa.Pessoas;
 // pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPlanejamento.FrentesTrabalhoMicroPlanejamento;
 // pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPlanejamento.FrentesTrabalhoOrdemServico;
 // pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPlanejamento.FrentesTrabalhoPlanejamento;
@@ -328,30 +328,27 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.DependencyInversion.B
 
         private static IEnumerable<ContainerRegistration> GetEmpresasRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<EmpresaDatabaseAdapter>();
-            // pendente yield return CreateSingleton<NomeEmpresaDatabaseAdapter>();
-            // pendente yield return CreateSingleton<ResponsavelEmpresaDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasEmpresaDatabaseAdapter>();
+            yield return CreateSingleton<EmpresaDatabaseAdapter>();
+            yield return CreateSingleton<NomeEmpresaDatabaseAdapter>();
+            yield return CreateSingleton<ResponsavelEmpresaDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasEmpresaDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetFrentesTrabalhoRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<FrenteTrabalhoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<NomeFrenteTrabalhoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<ResponsavelFrenteTrabalhoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasFrenteTrabalhoDatabaseAdapter>();
+            yield return CreateSingleton<FrenteTrabalhoDatabaseAdapter>();
+            yield return CreateSingleton<NomeFrenteTrabalhoDatabaseAdapter>();
+            yield return CreateSingleton<ResponsavelFrenteTrabalhoDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasFrenteTrabalhoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetTurnosRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<EmpresaTurnoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<NomeTurnoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<ResponsavelTurnoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasTurnoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<TurnoDatabaseAdapter>();
+            yield return CreateSingleton<EmpresaTurnoDatabaseAdapter>();
+            yield return CreateSingleton<NomeTurnoDatabaseAdapter>();
+            yield return CreateSingleton<ResponsavelTurnoDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasTurnoDatabaseAdapter>();
+            yield return CreateSingleton<TurnoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetEventosAlarmeRegistrations()
@@ -490,22 +487,20 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.DependencyInversion.B
 
         private static IEnumerable<ContainerRegistration> GetCargosRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<CargoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<NomeCargoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<ResponsavelCargoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasCargoDatabaseAdapter>();
+            yield return CreateSingleton<CargoDatabaseAdapter>();
+            yield return CreateSingleton<NomeCargoDatabaseAdapter>();
+            yield return CreateSingleton<ResponsavelCargoDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasCargoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetPessoasRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<CargoPessoaDatabaseAdapter>();
-            // pendente yield return CreateSingleton<EmpresaPessoaDatabaseAdapter>();
-            // pendente yield return CreateSingleton<NomeEmailPessoaDatabaseAdapter>();
-            // pendente yield return CreateSingleton<NomePessoaDatabaseAdapter>();
-            // pendente yield return CreateSingleton<PessoaDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasPessoaDatabaseAdapter>();
+            yield return CreateSingleton<CargoPessoaDatabaseAdapter>();
+            yield return CreateSingleton<EmpresaPessoaDatabaseAdapter>();
+            yield return CreateSingleton<NomeEmailPessoaDatabaseAdapter>();
+            yield return CreateSingleton<NomePessoaDatabaseAdapter>();
+            yield return CreateSingleton<PessoaDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasPessoaDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetFrentesTrabalhoMicroPlanejamentoRegistrations()

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.RepositoryServicing;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.RepositoryServicing;
 using Solribex.Infrastructure.DependencyInversion;
 
 namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.DependencyInversion.Builder
@@ -14,13 +14,12 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.DependencyInversion.B
 
 		static IEnumerable<ContainerRegistration> GetRegistrations()
 		{
-			yield break; // pendente
-			// pendente yield return CreateSingleton<Type>(typeof(ObterNomePessoaComEmailQueryFactory));
+			yield return CreateSingleton<Type>(typeof(ObterNomePessoaComEmailQueryFactory));
 
-			// pendente yield return CreateSingleton<Type>(typeof(ObterResponsaveisPeloRelacionamentoQueryFactory<>));
-			// pendente yield return CreateSingleton<Type>(typeof(ObterResponsaveisPeloRelacionamentoNivel2QueryFactory<>));
-			// pendente yield return CreateSingleton<Type>(typeof(ObterResponsaveisPeloRelacionamentoQueryFactory<>));
-			// pendente yield return CreateSingleton<Type>(typeof(ObterResponsaveisQueryFactory<>));
+			yield return CreateSingleton<Type>(typeof(ObterResponsaveisPeloRelacionamentoQueryFactory<>));
+			yield return CreateSingleton<Type>(typeof(ObterResponsaveisPeloRelacionamentoNivel2QueryFactory<>));
+			yield return CreateSingleton<Type>(typeof(ObterResponsaveisPeloRelacionamentoQueryFactory<>));
+			yield return CreateSingleton<Type>(typeof(ObterResponsaveisQueryFactory<>));
 		}
 	}
 }

@@ -22,11 +22,11 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas
             where TResponsavel : Responsavel
         {
             var responsaveisComAssociacao = await obterResponsaveis.Execute
-                (pagina.Resultados.Select(x => x.Responsaveis.Count), cancellationToken: cancellationToken).ConfigureAwait(false);
+                (pagina.Itens.Select(x => x.Identidade), cancellationToken: cancellationToken).ConfigureAwait(false);
             var mapResponsaveis = responsaveisComAssociacao.ToLookup(x => x.Relacionamento, x => x.Responsavel);
-            var modelosBuilder = pagina.Resultados.ToBuilder();
+            var modelosBuilder = pagina.Itens.ToBuilder();
             for (int i = 0; i < modelosBuilder.Count; i++)
-                modelosBuilder[i] = unirResponsaveis(modelosBuilder[i], mapResponsaveis[modelosBuilder[i].Responsaveis.Count].ToArray());
+                modelosBuilder[i] = unirResponsaveis(modelosBuilder[i], mapResponsaveis[modelosBuilder[i].Identidade].ToArray());
             return new PaginaResultado<TModel>(pagina.Pagina, pagina.Total, modelosBuilder.MoveToImmutable());
         }
     }

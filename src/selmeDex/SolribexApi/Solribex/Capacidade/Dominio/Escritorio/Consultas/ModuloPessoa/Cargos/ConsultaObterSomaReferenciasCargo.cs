@@ -2,7 +2,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloPessoa.Cargos;
 using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloPessoa.Cargos.Dados;
-using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.RepositoryServicing;
 using Solribex.Domain.Application.Messaging;
 using Solribex.Domain.Infrastructure.Database.RepositoryServicing.Factories;
 using Solribex.Infrastructure.Database.RepositoryServicing;
