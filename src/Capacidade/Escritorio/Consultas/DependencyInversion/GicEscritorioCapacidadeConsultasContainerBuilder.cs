@@ -50,7 +50,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.DependencyInversion
             yield return new TurnosContainerBuilder();
 
 
-            // pendente yield return new EventosContainerBuilder();
+            yield return new EventosContainerBuilder();
 
             // pendente yield return new BlocosContainerBuilder();
 

@@ -17,7 +17,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEvento.TiposEve
         private readonly RepositoryQuery<ObterPagina, PaginaResultado<DataTransfer.TipoEventoAlarme>> findTipoEventoAlarmeQuery;
         public ConsultaObterTodasTiposEventoAlarme(FindAllFactory<DataTransfer.TipoEventoAlarme> findAllTipoEventoAlarmeFactory)
         {
-            findTipoEventoAlarmeQuery = ConverteParaPaginacao(findAllTipoEventoAlarmeFactory.Create());
+            findTipoEventoAlarmeQuery = findAllTipoEventoAlarmeFactory.Create().ConverteParaPaginacao();
         }
 
         public Task<PaginaResultado<DataTransfer.TipoEventoAlarme>> Handle(ObterTodasTiposEventoAlarme request,

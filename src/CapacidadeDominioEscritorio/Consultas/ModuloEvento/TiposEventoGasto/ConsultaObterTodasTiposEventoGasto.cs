@@ -17,7 +17,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEvento.TiposEve
         private readonly RepositoryQuery<ObterPagina, PaginaResultado<DataTransfer.TipoEventoGasto>> findTipoEventoGastoQuery;
         public ConsultaObterTodasTiposEventoGasto(FindAllFactory<DataTransfer.TipoEventoGasto> findAllTipoEventoGastoFactory)
         {
-            findTipoEventoGastoQuery = ConverteParaPaginacao(findAllTipoEventoGastoFactory.Create());
+            findTipoEventoGastoQuery = findAllTipoEventoGastoFactory.Create().ConverteParaPaginacao();
         }
 
         public Task<PaginaResultado<DataTransfer.TipoEventoGasto>> Handle(ObterTodasTiposEventoGasto request,

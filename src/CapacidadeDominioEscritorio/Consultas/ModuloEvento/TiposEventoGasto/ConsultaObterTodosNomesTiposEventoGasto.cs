@@ -17,7 +17,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEvento.TiposEve
 
         public ConsultaObterTodosNomesTiposEventoGasto(FindAllNamesFactory<DataTransfer.NomeTipoEventoGasto> findAllNamesFactory)
         {
-            findNamesQuery = ConverteParaPaginacao(findAllNamesFactory.Create());
+            findNamesQuery = findAllNamesFactory.Create().ConverteParaPaginacao();
         }
 
         public Task<PaginaResultado<DataTransfer.NomeTipoEventoGasto>> Handle(ObterTodosNomesTiposEventoGasto request, CancellationToken cancellationToken)

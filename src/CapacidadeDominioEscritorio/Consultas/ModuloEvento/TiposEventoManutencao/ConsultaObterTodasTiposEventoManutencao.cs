@@ -17,7 +17,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEvento.TiposEve
         private readonly RepositoryQuery<ObterPagina, PaginaResultado<DataTransfer.TipoEventoManutencao>> findTipoEventoManutencaoQuery;
         public ConsultaObterTodasTiposEventoManutencao(FindAllFactory<DataTransfer.TipoEventoManutencao> findAllTipoEventoManutencaoFactory)
         {
-            findTipoEventoManutencaoQuery = ConverteParaPaginacao(findAllTipoEventoManutencaoFactory.Create());
+            findTipoEventoManutencaoQuery = findAllTipoEventoManutencaoFactory.Create().ConverteParaPaginacao();
         }
 
         public Task<PaginaResultado<DataTransfer.TipoEventoManutencao>> Handle(ObterTodasTiposEventoManutencao request,

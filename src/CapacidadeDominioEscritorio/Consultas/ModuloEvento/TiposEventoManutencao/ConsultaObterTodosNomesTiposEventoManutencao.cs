@@ -17,7 +17,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEvento.TiposEve
 
         public ConsultaObterTodosNomesTiposEventoManutencao(FindAllNamesFactory<DataTransfer.NomeTipoEventoManutencao> findAllNamesFactory)
         {
-            findNamesQuery = ConverteParaPaginacao(findAllNamesFactory.Create());
+            findNamesQuery = findAllNamesFactory.Create().ConverteParaPaginacao();
         }
 
         public Task<PaginaResultado<DataTransfer.NomeTipoEventoManutencao>> Handle(ObterTodosNomesTiposEventoManutencao request, CancellationToken cancellationToken)

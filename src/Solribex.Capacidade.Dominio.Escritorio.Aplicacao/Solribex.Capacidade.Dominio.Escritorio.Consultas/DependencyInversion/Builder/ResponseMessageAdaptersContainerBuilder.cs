@@ -30,16 +30,16 @@ using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.Aplicativ
 using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEmpresa.Empresas;
 using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEmpresa.FrentesTrabalho;
 using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEmpresa.Turnos;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEvento.EventosAlarme;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEvento.EventosGasto;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEvento.EventosManutencao;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEvento.EventosOcupacao;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEvento.EventosSensor;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEvento.TiposEventoAlarme;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEvento.TiposEventoGasto;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEvento.TiposEventoManutencao;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEvento.TiposEventoOcupacao;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEvento.TiposEventoSensor;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEvento.EventosAlarme;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEvento.EventosGasto;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEvento.EventosManutencao;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEvento.EventosOcupacao;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEvento.EventosSensor;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEvento.TiposEventoAlarme;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEvento.TiposEventoGasto;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEvento.TiposEventoManutencao;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEvento.TiposEventoOcupacao;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEvento.TiposEventoSensor;
 // pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloLocal.Blocos;
 // pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloLocal.Fazendas;
 // pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloLocal.Talhoes;
@@ -353,87 +353,77 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.DependencyInversion.B
 
         private static IEnumerable<ContainerRegistration> GetEventosAlarmeRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<EventoAlarmeDatabaseAdapter>();
-            // pendente yield return CreateSingleton<NomeEventoAlarmeDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasEventoAlarmeDatabaseAdapter>();
-            // pendente yield return CreateSingleton<TipoEventoAlarmeEventoAlarmeDatabaseAdapter>();
+            yield return CreateSingleton<EventoAlarmeDatabaseAdapter>();
+            yield return CreateSingleton<NomeEventoAlarmeDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasEventoAlarmeDatabaseAdapter>();
+            yield return CreateSingleton<TipoEventoAlarmeEventoAlarmeDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetEventosGastoRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<EventoGastoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<NomeEventoGastoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasEventoGastoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<TipoEventoGastoEventoGastoDatabaseAdapter>();
+            yield return CreateSingleton<EventoGastoDatabaseAdapter>();
+            yield return CreateSingleton<NomeEventoGastoDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasEventoGastoDatabaseAdapter>();
+            yield return CreateSingleton<TipoEventoGastoEventoGastoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetEventosManutencaoRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<EventoManutencaoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<NomeEventoManutencaoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasEventoManutencaoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<TipoEventoManutencaoEventoManutencaoDatabaseAdapter>();
+            yield return CreateSingleton<EventoManutencaoDatabaseAdapter>();
+            yield return CreateSingleton<NomeEventoManutencaoDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasEventoManutencaoDatabaseAdapter>();
+            yield return CreateSingleton<TipoEventoManutencaoEventoManutencaoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetEventosOcupacaoRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<EventoOcupacaoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<NomeEventoOcupacaoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasEventoOcupacaoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<TipoEventoOcupacaoEventoOcupacaoDatabaseAdapter>();
+            yield return CreateSingleton<EventoOcupacaoDatabaseAdapter>();
+            yield return CreateSingleton<NomeEventoOcupacaoDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasEventoOcupacaoDatabaseAdapter>();
+            yield return CreateSingleton<TipoEventoOcupacaoEventoOcupacaoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetEventosSensorRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<EventoSensorDatabaseAdapter>();
-            // pendente yield return CreateSingleton<NomeEventoSensorDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasEventoSensorDatabaseAdapter>();
-            // pendente yield return CreateSingleton<TipoEventoSensorEventoSensorDatabaseAdapter>();
+            yield return CreateSingleton<EventoSensorDatabaseAdapter>();
+            yield return CreateSingleton<NomeEventoSensorDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasEventoSensorDatabaseAdapter>();
+            yield return CreateSingleton<TipoEventoSensorEventoSensorDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetTiposEventoAlarmeRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<NomeTipoEventoAlarmeDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasTipoEventoAlarmeDatabaseAdapter>();
-            // pendente yield return CreateSingleton<TipoEventoAlarmeDatabaseAdapter>();
+            yield return CreateSingleton<NomeTipoEventoAlarmeDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasTipoEventoAlarmeDatabaseAdapter>();
+            yield return CreateSingleton<TipoEventoAlarmeDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetTiposEventoGastoRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<NomeTipoEventoGastoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasTipoEventoGastoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<TipoEventoGastoDatabaseAdapter>();
+            yield return CreateSingleton<NomeTipoEventoGastoDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasTipoEventoGastoDatabaseAdapter>();
+            yield return CreateSingleton<TipoEventoGastoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetTiposEventoManutencaoRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<NomeTipoEventoManutencaoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasTipoEventoManutencaoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<TipoEventoManutencaoDatabaseAdapter>();
+            yield return CreateSingleton<NomeTipoEventoManutencaoDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasTipoEventoManutencaoDatabaseAdapter>();
+            yield return CreateSingleton<TipoEventoManutencaoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetTiposEventoOcupacaoRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<NomeTipoEventoOcupacaoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasTipoEventoOcupacaoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<TipoEventoOcupacaoDatabaseAdapter>();
+            yield return CreateSingleton<NomeTipoEventoOcupacaoDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasTipoEventoOcupacaoDatabaseAdapter>();
+            yield return CreateSingleton<TipoEventoOcupacaoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetTiposEventoSensorRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<NomeTipoEventoSensorDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasTipoEventoSensorDatabaseAdapter>();
-            // pendente yield return CreateSingleton<TipoEventoSensorDatabaseAdapter>();
+            yield return CreateSingleton<NomeTipoEventoSensorDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasTipoEventoSensorDatabaseAdapter>();
+            yield return CreateSingleton<TipoEventoSensorDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetBlocosRegistrations()
