@@ -20,6 +20,8 @@ namespace Solribex.Infrastructure.DependencyInversion
                 var implementationType = registration.ImplementationType;
                 if (registration.Instance != null)
                     services.AddSingleton(implementationType, registration.Instance);
+                else if (registration.Factory != null)
+                    services.AddSingleton(implementationType, provider => registration.Factory(provider, implementationType));
                 else
                     services.AddSingleton(implementationType);
                 foreach (var serviceType in registration.ServiceTypes.Where(x => x != implementationType))

@@ -9,11 +9,12 @@ namespace Solribex.Infrastructure.DependencyInversion
     /// </summary>
     public sealed class ContainerRegistration
     {
-        internal ContainerRegistration(Type implementationType, IEnumerable<Type> serviceTypes, object instance = null)
+        internal ContainerRegistration(Type implementationType, IEnumerable<Type> serviceTypes, object instance = null, Func<IServiceProvider, Type, object> factory = null)
         {
             ImplementationType = implementationType;
             ServiceTypes = serviceTypes.Distinct().ToArray();
             Instance = instance;
+            Factory = factory;
         }
 
         public Type ImplementationType { get; }
@@ -21,6 +22,11 @@ namespace Solribex.Infrastructure.DependencyInversion
         public IReadOnlyList<Type> ServiceTypes { get; }
 
         public object Instance { get; }
+
+        /// <summary>
+        /// Constrói a instância, com o container e o tipo registrado, na primeira vez que ela é pedida.
+        /// </summary>
+        public Func<IServiceProvider, Type, object> Factory { get; }
 
         /// <summary>
         /// Resolve o tipo também pelas interfaces que ele implementa; num tipo genérico aberto, pelas que têm os mesmos parâmetros.
@@ -32,7 +38,7 @@ namespace Solribex.Infrastructure.DependencyInversion
                 interfaces = interfaces
                     .Where(x => x.IsGenericType && x.GetGenericArguments().SequenceEqual(ImplementationType.GetGenericArguments()))
                     .Select(x => x.GetGenericTypeDefinition());
-            return new ContainerRegistration(ImplementationType, ServiceTypes.Concat(interfaces), Instance);
+            return new ContainerRegistration(ImplementationType, ServiceTypes.Concat(interfaces), Instance, Factory);
         }
     }
 }

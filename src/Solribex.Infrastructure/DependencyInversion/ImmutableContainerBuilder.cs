@@ -56,6 +56,12 @@ namespace Solribex.Infrastructure.DependencyInversion
         protected static ContainerRegistration CreateSingleton(Type type) => new(type, [type]);
 
         /// <summary>
+        /// Registra o tipo (fechado) <paramref name="type"/>, feito por <paramref name="factory"/>, como ele mesmo e as interfaces que implementa.
+        /// </summary>
+        protected static ContainerRegistration CreateSingleton(Type type, Func<IServiceProvider, Type, object> factory)
+            => new ContainerRegistration(type, [type], factory: factory).WithImplementations();
+
+        /// <summary>
         /// Registra uma instância já construída como ela mesma e as interfaces que implementa.
         /// </summary>
         protected static ContainerRegistration CreateSingletonInstance<T>(T instance) where T : class

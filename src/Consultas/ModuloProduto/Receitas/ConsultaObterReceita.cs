@@ -5,7 +5,6 @@ using Solribex.Infrastructure.Database.RepositoryServicing;
 using Solribex.Infrastructure.Database.RepositoryServicing.Factories;
 using Solribex.Infrastructure.Database.Sql;
 using Solribex.Domain.Application.Messaging;
-using Solribex.Infrastructure.Threading;
 using System.Linq;
 using Dados = Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloProduto.Receitas.Dados;
 

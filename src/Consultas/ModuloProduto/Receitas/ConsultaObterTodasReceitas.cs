@@ -5,7 +5,6 @@ using Solribex.Dominio.Aplicacao.Consulta;
 using Solribex.Dominio.Infraestrutura.BancoDados;
 using Solribex.Infrastructure.Database.RepositoryServicing;
 using Solribex.Infrastructure.Database.RepositoryServicing.Factories;
-using Solribex.Infrastructure.Threading;
 using Solribex.Domain.Application.Messaging;
 using Dados = Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloProduto.Receitas.Dados;
 

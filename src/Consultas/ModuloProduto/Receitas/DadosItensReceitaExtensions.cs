@@ -5,7 +5,6 @@ using System.Collections.Immutable;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
-using Solribex.Infrastructure.Threading;
 using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloProduto.Produtos.Dados;
 
 namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloProduto.Receitas

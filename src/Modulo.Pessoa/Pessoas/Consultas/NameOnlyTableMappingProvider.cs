@@ -27,6 +27,11 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas
                  }));
         }
 
+        public NameOnlyTableMappingProvider(params TableMapping[] tableMappings)
+            : this((IEnumerable<TableMapping>)tableMappings)
+        {
+        }
+
         public IEnumerable<TableMapping> WithDependencies(TableMapping tableMapping)
             => tableMapping.WithDependencies(tableMappingProvider);
     }

@@ -1,6 +1,5 @@
 using System.Threading;
 using System.Threading.Tasks;
-using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloChecklist.ItensChecklistPessoa;
 using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloChecklist.ItensChecklistVeiculo;
 using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloChecklist.ItensChecklistVeiculo.Dados;
 using Solribex.Domain.Application.Messaging;

@@ -80,13 +80,13 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.DependencyInversion
 
             // pendente yield return new MotoristasContainerBuilder();
 
-            // pendente yield return new CategoriasProdutoContainerBuilder();
+            yield return new CategoriasProdutoContainerBuilder();
 
-            // pendente yield return new ProdutosContainerBuilder();
+            yield return new ProdutosContainerBuilder();
 
-            // pendente yield return new ReceitasContainerBuilder();
+            yield return new ReceitasContainerBuilder();
 
-            // pendente yield return new TiposProdutoContainerBuilder();
+            yield return new TiposProdutoContainerBuilder();
 
             // pendente yield return new DispositivosContainerBuilder();
 
@@ -104,13 +104,13 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.DependencyInversion
 
             // pendente yield return new ReceitasContratoOperacionalContainerBuilder();
 
-            // pendente yield return new ChecklistsImplementoContainerBuilder();
+            yield return new ChecklistsImplementoContainerBuilder();
 
-            // pendente yield return new ChecklistsVeiculoContainerBuilder();
+            yield return new ChecklistsVeiculoContainerBuilder();
 
-            // pendente yield return new ItensChecklistImplementoContainerBuilder();
+            yield return new ItensChecklistImplementoContainerBuilder();
 
-            // pendente yield return new ItensChecklistVeiculoContainerBuilder();
+            yield return new ItensChecklistVeiculoContainerBuilder();
 
             // pendente yield return new ConfiguracoesOperacaoContainerBuilder();
 

@@ -10,10 +10,10 @@ using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.Aplicativ
 // pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.TiposAtividade;
 // pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.TiposImplemento;
 // pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.TiposImplementoAtividade;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloChecklist.ChecklistsImplemento;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloChecklist.ChecklistsVeiculo;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloChecklist.ItensChecklistImplemento;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloChecklist.ItensChecklistVeiculo;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloChecklist.ChecklistsImplemento;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloChecklist.ChecklistsVeiculo;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloChecklist.ItensChecklistImplemento;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloChecklist.ItensChecklistVeiculo;
 // pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOperacao.ConfiguracoesOperacao;
 // pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOperacao.Controladores;
 // pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOperacao.ProdutosAplicacao;
@@ -54,10 +54,10 @@ using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPessoa.Pessoas;
 // pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPlanejamento.Motoristas;
 // pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPlanejamento.OrdensServico;
 // pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPlanejamento.Planejamentos;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloProduto.CategoriasProduto;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloProduto.Produtos;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloProduto.Receitas;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloProduto.TiposProduto;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloProduto.CategoriasProduto;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloProduto.Produtos;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloProduto.Receitas;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloProduto.TiposProduto;
 // pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloVeiculo.Dispositivos;
 // pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloVeiculo.Frotas;
 // pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloVeiculo.RegistrosFrenteTrabalhoVeiculo;
@@ -170,36 +170,32 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.DependencyInversion.B
 
         private static IEnumerable<ContainerRegistration> GetChecklistsImplementoRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<ChecklistImplementoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<NomeChecklistImplementoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasChecklistImplementoDatabaseAdapter>();
+            yield return CreateSingleton<ChecklistImplementoDatabaseAdapter>();
+            yield return CreateSingleton<NomeChecklistImplementoDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasChecklistImplementoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetChecklistsVeiculoRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<ChecklistVeiculoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<NomeChecklistVeiculoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasChecklistVeiculoDatabaseAdapter>();
+            yield return CreateSingleton<ChecklistVeiculoDatabaseAdapter>();
+            yield return CreateSingleton<NomeChecklistVeiculoDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasChecklistVeiculoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetItensChecklistImplementoRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<ChecklistImplementoItemChecklistImplementoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<ItemChecklistImplementoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<NomeItemChecklistImplementoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasItemChecklistImplementoDatabaseAdapter>();
+            yield return CreateSingleton<ChecklistImplementoItemChecklistImplementoDatabaseAdapter>();
+            yield return CreateSingleton<ItemChecklistImplementoDatabaseAdapter>();
+            yield return CreateSingleton<NomeItemChecklistImplementoDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasItemChecklistImplementoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetItensChecklistVeiculoRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<ChecklistVeiculoItemChecklistVeiculoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<ItemChecklistVeiculoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<NomeItemChecklistVeiculoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasItemChecklistVeiculoDatabaseAdapter>();
+            yield return CreateSingleton<ChecklistVeiculoItemChecklistVeiculoDatabaseAdapter>();
+            yield return CreateSingleton<ItemChecklistVeiculoDatabaseAdapter>();
+            yield return CreateSingleton<NomeItemChecklistVeiculoDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasItemChecklistVeiculoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetConfiguracoesOperacaoRegistrations()
@@ -570,36 +566,32 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.DependencyInversion.B
 
         private static IEnumerable<ContainerRegistration> GetCategoriasProdutoRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<CategoriaProdutoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<NomeCategoriaProdutoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasCategoriaProdutoDatabaseAdapter>();
+            yield return CreateSingleton<CategoriaProdutoDatabaseAdapter>();
+            yield return CreateSingleton<NomeCategoriaProdutoDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasCategoriaProdutoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetProdutosRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<NomeProdutoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<ProdutoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasProdutoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<TipoProdutoProdutoDatabaseAdapter>();
+            yield return CreateSingleton<NomeProdutoDatabaseAdapter>();
+            yield return CreateSingleton<ProdutoDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasProdutoDatabaseAdapter>();
+            yield return CreateSingleton<TipoProdutoProdutoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetReceitasRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<NomeReceitaDatabaseAdapter>();
-            // pendente yield return CreateSingleton<ReceitaDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasReceitaDatabaseAdapter>();
+            yield return CreateSingleton<NomeReceitaDatabaseAdapter>();
+            yield return CreateSingleton<ReceitaDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasReceitaDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetTiposProdutoRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<CategoriaProdutoTipoProdutoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<NomeTipoProdutoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasTipoProdutoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<TipoProdutoDatabaseAdapter>();
+            yield return CreateSingleton<CategoriaProdutoTipoProdutoDatabaseAdapter>();
+            yield return CreateSingleton<NomeTipoProdutoDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasTipoProdutoDatabaseAdapter>();
+            yield return CreateSingleton<TipoProdutoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetDispositivosRegistrations()

@@ -24,7 +24,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.DependencyInversion.B
 
 			yield return CreateSingleton
 			(
-				typeof(NameOnlyDependenciesModelTableMappingProvider<,>),
+				typeof(NameOnlyDependenciesModelTableMappingProvider<ItemReceitaReceita, ItemReceitaTableMapping>),
 				(container, type) =>
 				{
 					var providerForItemReceitaReceita =
@@ -46,7 +46,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.DependencyInversion.B
 
 			yield return CreateSingleton
 			(
-				typeof(NameOnlyDependenciesModelTableMappingProvider<,>),
+				typeof(NameOnlyDependenciesModelTableMappingProvider<ItemReceitaComAssociacao, ItemReceitaTableMapping>),
 				(container, type) =>
 				{
 					var providerForItemReceitaComAssociacao =

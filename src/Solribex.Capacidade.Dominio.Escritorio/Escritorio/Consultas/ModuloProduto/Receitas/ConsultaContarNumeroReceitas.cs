@@ -1,3 +1,5 @@
+using System.Threading;
+using System.Threading.Tasks;
 using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloProduto.Receitas;
 using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloProduto.Receitas.Dados;
 using Solribex.Domain.Application.Messaging;

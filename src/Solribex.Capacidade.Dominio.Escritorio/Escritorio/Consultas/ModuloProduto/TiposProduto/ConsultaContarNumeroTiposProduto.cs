@@ -1,3 +1,5 @@
+using System.Threading;
+using System.Threading.Tasks;
 using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloProduto.TiposProduto;
 using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloProduto.TiposProduto.Dados;
 using Solribex.Domain.Application.Messaging;

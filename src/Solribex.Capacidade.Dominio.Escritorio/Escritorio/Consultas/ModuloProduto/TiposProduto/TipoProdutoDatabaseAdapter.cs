@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloProduto.TiposProduto.Dados;
 using Solribex.Infrastructure.Database.DataTransfer;
 
