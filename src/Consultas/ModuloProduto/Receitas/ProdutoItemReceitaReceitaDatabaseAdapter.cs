@@ -17,7 +17,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloProduto.Receita
         public ProdutoItemReceitaReceita FromDataReader(MappedDbDataReader reader) =>
             new ProdutoItemReceitaReceita(
                 tipoProdutoAdapter.FromDataReader(reader),
-                reader.GetInt32(TableAlias, "idproducttype"),
+                reader.GetInt32(TableAlias, "idproduct"),
                 reader.GetString(TableAlias, "name"));
     }
 }
