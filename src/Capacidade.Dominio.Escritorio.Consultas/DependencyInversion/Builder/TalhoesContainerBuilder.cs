@@ -13,7 +13,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.DependencyInversion.B
 {
     internal sealed class TalhoesContainerBuilder : ImmutableContainerBuilder
     {
-        public TalhoesContainerBuilder() : base(registrations: GetRegistrations(), useMapping: true) { }
+        public TalhoesContainerBuilder() : base(registrations: GetRegistrations(), allowOverwriting: true) { }
 
         private static IEnumerable<ContainerRegistration> GetRegistrations()
         {

@@ -46,16 +46,4 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloContrato.Contra
             yield return new DbParameterDefinition("tacticalcontract", "idactivity", value.Atividade);
         }
     }
-
-    internal sealed class IdentidadeContratoTatico
-    {
-        public IdentidadeContratoTatico(int microPlanejamento, int atividade)
-        {
-            MicroPlanejamento = microPlanejamento;
-            Atividade = atividade;
-        }
-
-        public int MicroPlanejamento { get; }
-        public int Atividade { get; }
-    }
 }

@@ -52,15 +52,15 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.DependencyInversion
 
             // pendente yield return new EventosContainerBuilder();
 
-            // pendente yield return new BlocosContainerBuilder();
+            yield return new BlocosContainerBuilder();
 
-            // pendente yield return new FazendasContainerBuilder();
+            yield return new FazendasContainerBuilder();
 
-            // pendente yield return new TalhoesContainerBuilder();
+            yield return new TalhoesContainerBuilder();
 
-            // pendente yield return new MissoesContainerBuilder();
+            yield return new MissoesContainerBuilder();
 
-            // pendente yield return new ReceitasMissaoContainerBuilder();
+            yield return new ReceitasMissaoContainerBuilder();
 
             yield return new CargosContainerBuilder();
 
@@ -96,13 +96,13 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.DependencyInversion
 
             // pendente yield return new VeiculosContainerBuilder();
 
-            // pendente yield return new ContratoEstrategicoContainerBuilder();
+            yield return new ContratoEstrategicoContainerBuilder();
 
-            // pendente yield return new ContratoTaticoContainerBuilder();
+            yield return new ContratoTaticoContainerBuilder();
 
-            // pendente yield return new ContratoOperacionalContainerBuilder();
+            yield return new ContratoOperacionalContainerBuilder();
 
-            // pendente yield return new ReceitasContratoOperacionalContainerBuilder();
+            yield return new ReceitasContratoOperacionalContainerBuilder();
 
             // pendente yield return new ChecklistsImplementoContainerBuilder();
 

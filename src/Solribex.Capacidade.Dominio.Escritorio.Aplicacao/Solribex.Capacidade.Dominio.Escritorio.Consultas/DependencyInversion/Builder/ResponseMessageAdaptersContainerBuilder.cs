@@ -1,11 +1,11 @@
 using System.Collections.Generic;
 using System.Linq;
 using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.Aplicativos;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.Atividades;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.Atividades;
 // pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.FrotasAtividade;
 // pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.Implementos;
 // pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.ImplementosOperacao;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.Operacoes;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.Operacoes;
 // pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.ReceitasOperacao;
 // pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.TiposAtividade;
 // pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.TiposImplemento;
@@ -23,10 +23,10 @@ using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.Aplicativ
 // pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOperacao.SensoresControlador;
 // pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOperacao.SensoresProdutoAplicacao;
 // pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOperacao.SensoresSecaoProdutoAplicacao;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloContrato.ContratosEstrategicos;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloContrato.ContratosOperacionais;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloContrato.ContratosTaticos;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloContrato.ReceitasContratoOperacional;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloContrato.ContratosEstrategicos;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloContrato.ContratosOperacionais;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloContrato.ContratosTaticos;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloContrato.ReceitasContratoOperacional;
 using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEmpresa.Empresas;
 using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEmpresa.FrentesTrabalho;
 using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEmpresa.Turnos;
@@ -40,19 +40,19 @@ using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEmpresa.Turnos;
 // pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEvento.TiposEventoManutencao;
 // pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEvento.TiposEventoOcupacao;
 // pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEvento.TiposEventoSensor;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloLocal.Blocos;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloLocal.Fazendas;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloLocal.Talhoes;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloMissao.Missoes;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloMissao.ReceitasMissao;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloLocal.Blocos;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloLocal.Fazendas;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloLocal.Talhoes;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloMissao.Missoes;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloMissao.ReceitasMissao;
 using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPessoa.Cargos;
 using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPessoa.Pessoas;
 // pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPlanejamento.FrentesTrabalhoMicroPlanejamento;
 // pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPlanejamento.FrentesTrabalhoOrdemServico;
 // pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPlanejamento.FrentesTrabalhoPlanejamento;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPlanejamento.MicroPlanejamentos;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPlanejamento.MicroPlanejamentos;
 // pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPlanejamento.Motoristas;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPlanejamento.OrdensServico;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPlanejamento.OrdensServico;
 // pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPlanejamento.Planejamentos;
 // pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloProduto.CategoriasProduto;
 // pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloProduto.Produtos;
@@ -86,13 +86,12 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.DependencyInversion.B
 
         private static IEnumerable<ContainerRegistration> GetAtividadesRegistrations()
         {
-            yield break; // pendente
             // pendente yield return CreateSingleton<AplicativoAtividadeDatabaseAdapter>();
             // pendente yield return CreateSingleton<AtividadeDatabaseAdapter>();
             // pendente yield return CreateSingleton<NomeAtividadeDatabaseAdapter>();
             // pendente yield return CreateSingleton<ResponsavelAtividadeDatabaseAdapter>();
             // pendente yield return CreateSingleton<SomaReferenciasAtividadeDatabaseAdapter>();
-            // pendente yield return CreateSingleton<TipoAtividadeAtividadeDatabaseAdapter>();
+            yield return CreateSingleton<TipoAtividadeAtividadeDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetFrotasAtividadeRegistrations()
@@ -125,8 +124,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.DependencyInversion.B
 
         private static IEnumerable<ContainerRegistration> GetOperacoesRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<AtividadeOperacaoDatabaseAdapter>();
+            yield return CreateSingleton<AtividadeOperacaoDatabaseAdapter>();
             // pendente yield return CreateSingleton<NomeOperacaoDatabaseAdapter>();
             // pendente yield return CreateSingleton<OperacaoDatabaseAdapter>();
             // pendente yield return CreateSingleton<ResponsavelOperacaoDatabaseAdapter>();
@@ -289,41 +287,37 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.DependencyInversion.B
 
         private static IEnumerable<ContainerRegistration> GetContratosEstrategicosRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<ContratoEstrategicoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<NomeContratoEstrategicoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<PlanejamentoContratoEstrategicoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasContratoEstrategicoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<TipoAtividadeContratoEstrategicoDatabaseAdapter>();
+            yield return CreateSingleton<ContratoEstrategicoDatabaseAdapter>();
+            yield return CreateSingleton<NomeContratoEstrategicoDatabaseAdapter>();
+            yield return CreateSingleton<PlanejamentoContratoEstrategicoDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasContratoEstrategicoDatabaseAdapter>();
+            yield return CreateSingleton<TipoAtividadeContratoEstrategicoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetContratosOperacionaisRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<ContratoOperacionalDatabaseAdapter>();
-            // pendente yield return CreateSingleton<NomeContratoOperacionalDatabaseAdapter>();
-            // pendente yield return CreateSingleton<OperacaoContratoOperacionalDatabaseAdapter>();
-            // pendente yield return CreateSingleton<OrdemServicoContratoOperacionalDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasContratoOperacionalDatabaseAdapter>();
+            yield return CreateSingleton<ContratoOperacionalDatabaseAdapter>();
+            yield return CreateSingleton<NomeContratoOperacionalDatabaseAdapter>();
+            yield return CreateSingleton<OperacaoContratoOperacionalDatabaseAdapter>();
+            yield return CreateSingleton<OrdemServicoContratoOperacionalDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasContratoOperacionalDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetContratosTaticosRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<AtividadeContratoTaticoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<ContratoTaticoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<MicroPlanejamentoContratoTaticoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<NomeContratoTaticoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasContratoTaticoDatabaseAdapter>();
+            yield return CreateSingleton<AtividadeContratoTaticoDatabaseAdapter>();
+            yield return CreateSingleton<ContratoTaticoDatabaseAdapter>();
+            yield return CreateSingleton<MicroPlanejamentoContratoTaticoDatabaseAdapter>();
+            yield return CreateSingleton<NomeContratoTaticoDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasContratoTaticoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetReceitasContratoOperacionalRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<ContratoOperacionalReceitaContratoOperacionalDatabaseAdapter>();
-            // pendente yield return CreateSingleton<ReceitaContratoOperacionalDatabaseAdapter>();
-            // pendente yield return CreateSingleton<ReceitaReceitaContratoOperacionalDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasReceitaContratoOperacionalDatabaseAdapter>();
+            yield return CreateSingleton<ContratoOperacionalReceitaContratoOperacionalDatabaseAdapter>();
+            yield return CreateSingleton<ReceitaContratoOperacionalDatabaseAdapter>();
+            yield return CreateSingleton<ReceitaReceitaContratoOperacionalDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasReceitaContratoOperacionalDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetEmpresasRegistrations()
@@ -438,51 +432,46 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.DependencyInversion.B
 
         private static IEnumerable<ContainerRegistration> GetBlocosRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<BlocoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<FazendaBlocoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<NomeBlocoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<ResponsavelBlocoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasBlocoDatabaseAdapter>();
+            yield return CreateSingleton<BlocoDatabaseAdapter>();
+            yield return CreateSingleton<FazendaBlocoDatabaseAdapter>();
+            yield return CreateSingleton<NomeBlocoDatabaseAdapter>();
+            yield return CreateSingleton<ResponsavelBlocoDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasBlocoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetFazendasRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<EmpresaFazendaDatabaseAdapter>();
-            // pendente yield return CreateSingleton<FazendaDatabaseAdapter>();
-            // pendente yield return CreateSingleton<NomeFazendaDatabaseAdapter>();
-            // pendente yield return CreateSingleton<ResponsavelFazendaDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasFazendaDatabaseAdapter>();
+            yield return CreateSingleton<EmpresaFazendaDatabaseAdapter>();
+            yield return CreateSingleton<FazendaDatabaseAdapter>();
+            yield return CreateSingleton<NomeFazendaDatabaseAdapter>();
+            yield return CreateSingleton<ResponsavelFazendaDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasFazendaDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetTalhoesRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<BlocoTalhaoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<NomeTalhaoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<ResponsavelTalhaoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasTalhaoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<TalhaoDatabaseAdapter>();
+            yield return CreateSingleton<BlocoTalhaoDatabaseAdapter>();
+            yield return CreateSingleton<NomeTalhaoDatabaseAdapter>();
+            yield return CreateSingleton<ResponsavelTalhaoDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasTalhaoDatabaseAdapter>();
+            yield return CreateSingleton<TalhaoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetMissoesRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<ContratoOperacionalMissaoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<MissaoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<NomeMissaoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasMissaoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<TalhaoMissaoDatabaseAdapter>();
+            yield return CreateSingleton<ContratoOperacionalMissaoDatabaseAdapter>();
+            yield return CreateSingleton<MissaoDatabaseAdapter>();
+            yield return CreateSingleton<NomeMissaoDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasMissaoDatabaseAdapter>();
+            yield return CreateSingleton<TalhaoMissaoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetReceitasMissaoRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<MissaoReceitaMissaoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<ReceitaMissaoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<ReceitaReceitaMissaoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasReceitaMissaoDatabaseAdapter>();
+            yield return CreateSingleton<MissaoReceitaMissaoDatabaseAdapter>();
+            yield return CreateSingleton<ReceitaMissaoDatabaseAdapter>();
+            yield return CreateSingleton<ReceitaReceitaMissaoDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasReceitaMissaoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetCargosRegistrations()
@@ -532,10 +521,9 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.DependencyInversion.B
 
         private static IEnumerable<ContainerRegistration> GetMicroPlanejamentosRegistrations()
         {
-            yield break; // pendente
             // pendente yield return CreateSingleton<MicroPlanejamentoDatabaseAdapter>();
             // pendente yield return CreateSingleton<NomeMicroPlanejamentoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<PlanejamentoMicroPlanejamentoDatabaseAdapter>();
+            yield return CreateSingleton<PlanejamentoMicroPlanejamentoDatabaseAdapter>();
             // pendente yield return CreateSingleton<ResponsavelMicroPlanejamentoDatabaseAdapter>();
             // pendente yield return CreateSingleton<SomaReferenciasMicroPlanejamentoDatabaseAdapter>();
         }
@@ -551,8 +539,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.DependencyInversion.B
 
         private static IEnumerable<ContainerRegistration> GetOrdensServicoRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<MicroPlanejamentoOrdemServicoDatabaseAdapter>();
+            yield return CreateSingleton<MicroPlanejamentoOrdemServicoDatabaseAdapter>();
             // pendente yield return CreateSingleton<NomeOrdemServicoDatabaseAdapter>();
             // pendente yield return CreateSingleton<OrdemServicoDatabaseAdapter>();
             // pendente yield return CreateSingleton<ResponsavelOrdemServicoDatabaseAdapter>();

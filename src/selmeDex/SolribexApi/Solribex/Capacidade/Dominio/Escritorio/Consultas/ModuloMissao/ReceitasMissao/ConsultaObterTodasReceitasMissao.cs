@@ -2,7 +2,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloMissao.ReceitasMissao;
 using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloMissao.ReceitasMissao.Dados;
-using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.RepositoryServicing;
 using Solribex.Domain.Application.Messaging;
 using Solribex.Dominio.Aplicacao.Consulta;
 using Solribex.Dominio.Infraestrutura.BancoDados;
