@@ -66,19 +66,19 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.DependencyInversion
 
             yield return new PessoasContainerBuilder();
 
-            // pendente yield return new PlanejamentosContainerBuilder();
+            yield return new PlanejamentosContainerBuilder();
 
-            // pendente yield return new FrentesTrabalhoPlanejamentoContainerBuilder();
+            yield return new FrentesTrabalhoPlanejamentoContainerBuilder();
 
-            // pendente yield return new MicroPlanejamentosContainerBuilder();
+            yield return new MicroPlanejamentosContainerBuilder();
 
-            // pendente yield return new FrentesTrabalhoMicroPlanejamentoContainerBuilder();
+            yield return new FrentesTrabalhoMicroPlanejamentoContainerBuilder();
 
-            // pendente yield return new OrdensServicoContainerBuilder();
+            yield return new OrdensServicoContainerBuilder();
 
-            // pendente yield return new FrentesTrabalhoOrdemServicoContainerBuilder();
+            yield return new FrentesTrabalhoOrdemServicoContainerBuilder();
 
-            // pendente yield return new MotoristasContainerBuilder();
+            yield return new MotoristasContainerBuilder();
 
             // pendente yield return new CategoriasProdutoContainerBuilder();
 
@@ -88,13 +88,13 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.DependencyInversion
 
             // pendente yield return new TiposProdutoContainerBuilder();
 
-            // pendente yield return new DispositivosContainerBuilder();
+            yield return new DispositivosContainerBuilder();
 
-            // pendente yield return new FrotasContainerBuilder();
+            yield return new FrotasContainerBuilder();
 
-            // pendente yield return new RegistrosFrenteTrabalhoVeiculoContainerBuilder();
+            yield return new RegistrosFrenteTrabalhoVeiculoContainerBuilder();
 
-            // pendente yield return new VeiculosContainerBuilder();
+            yield return new VeiculosContainerBuilder();
 
             // pendente yield return new ContratoEstrategicoContainerBuilder();
 

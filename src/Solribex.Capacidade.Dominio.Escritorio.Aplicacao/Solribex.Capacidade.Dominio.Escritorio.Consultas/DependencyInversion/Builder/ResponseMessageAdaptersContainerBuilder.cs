@@ -47,21 +47,21 @@ using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEmpresa.Turnos;
 // pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloMissao.ReceitasMissao;
 using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPessoa.Cargos;
 using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPessoa.Pessoas;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPlanejamento.FrentesTrabalhoMicroPlanejamento;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPlanejamento.FrentesTrabalhoOrdemServico;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPlanejamento.FrentesTrabalhoPlanejamento;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPlanejamento.MicroPlanejamentos;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPlanejamento.Motoristas;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPlanejamento.OrdensServico;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPlanejamento.Planejamentos;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPlanejamento.FrentesTrabalhoMicroPlanejamento;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPlanejamento.FrentesTrabalhoOrdemServico;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPlanejamento.FrentesTrabalhoPlanejamento;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPlanejamento.MicroPlanejamentos;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPlanejamento.Motoristas;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPlanejamento.OrdensServico;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPlanejamento.Planejamentos;
 // pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloProduto.CategoriasProduto;
 // pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloProduto.Produtos;
 // pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloProduto.Receitas;
 // pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloProduto.TiposProduto;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloVeiculo.Dispositivos;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloVeiculo.Frotas;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloVeiculo.RegistrosFrenteTrabalhoVeiculo;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloVeiculo.Veiculos;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloVeiculo.Dispositivos;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloVeiculo.Frotas;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloVeiculo.RegistrosFrenteTrabalhoVeiculo;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloVeiculo.Veiculos;
 using Solribex.Infrastructure.DependencyInversion;
 
 namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.DependencyInversion.Builder
@@ -505,67 +505,60 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.DependencyInversion.B
 
         private static IEnumerable<ContainerRegistration> GetFrentesTrabalhoMicroPlanejamentoRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<FrenteTrabalhoFrenteTrabalhoMicroPlanejamentoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<FrenteTrabalhoMicroPlanejamentoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<MicroPlanejamentoFrenteTrabalhoMicroPlanejamentoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasFrenteTrabalhoMicroPlanejamentoDatabaseAdapter>();
+            yield return CreateSingleton<FrenteTrabalhoFrenteTrabalhoMicroPlanejamentoDatabaseAdapter>();
+            yield return CreateSingleton<FrenteTrabalhoMicroPlanejamentoDatabaseAdapter>();
+            yield return CreateSingleton<MicroPlanejamentoFrenteTrabalhoMicroPlanejamentoDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasFrenteTrabalhoMicroPlanejamentoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetFrentesTrabalhoOrdemServicoRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<FrenteTrabalhoFrenteTrabalhoOrdemServicoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<FrenteTrabalhoOrdemServicoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<OrdemServicoFrenteTrabalhoOrdemServicoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasFrenteTrabalhoOrdemServicoDatabaseAdapter>();
+            yield return CreateSingleton<FrenteTrabalhoFrenteTrabalhoOrdemServicoDatabaseAdapter>();
+            yield return CreateSingleton<FrenteTrabalhoOrdemServicoDatabaseAdapter>();
+            yield return CreateSingleton<OrdemServicoFrenteTrabalhoOrdemServicoDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasFrenteTrabalhoOrdemServicoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetFrentesTrabalhoPlanejamentoRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<FrenteTrabalhoFrenteTrabalhoPlanejamentoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<FrenteTrabalhoPlanejamentoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<PlanejamentoFrenteTrabalhoPlanejamentoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasFrenteTrabalhoPlanejamentoDatabaseAdapter>();
+            yield return CreateSingleton<FrenteTrabalhoFrenteTrabalhoPlanejamentoDatabaseAdapter>();
+            yield return CreateSingleton<FrenteTrabalhoPlanejamentoDatabaseAdapter>();
+            yield return CreateSingleton<PlanejamentoFrenteTrabalhoPlanejamentoDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasFrenteTrabalhoPlanejamentoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetMicroPlanejamentosRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<MicroPlanejamentoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<NomeMicroPlanejamentoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<PlanejamentoMicroPlanejamentoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<ResponsavelMicroPlanejamentoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasMicroPlanejamentoDatabaseAdapter>();
+            yield return CreateSingleton<MicroPlanejamentoDatabaseAdapter>();
+            yield return CreateSingleton<NomeMicroPlanejamentoDatabaseAdapter>();
+            yield return CreateSingleton<PlanejamentoMicroPlanejamentoDatabaseAdapter>();
+            yield return CreateSingleton<ResponsavelMicroPlanejamentoDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasMicroPlanejamentoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetMotoristasRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<MotoristaDatabaseAdapter>();
-            // pendente yield return CreateSingleton<PessoaMotoristaDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasMotoristaDatabaseAdapter>();
-            // pendente yield return CreateSingleton<VeiculoMotoristaDatabaseAdapter>();
+            yield return CreateSingleton<MotoristaDatabaseAdapter>();
+            yield return CreateSingleton<PessoaMotoristaDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasMotoristaDatabaseAdapter>();
+            yield return CreateSingleton<VeiculoMotoristaDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetOrdensServicoRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<MicroPlanejamentoOrdemServicoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<NomeOrdemServicoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<OrdemServicoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<ResponsavelOrdemServicoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasOrdemServicoDatabaseAdapter>();
+            yield return CreateSingleton<MicroPlanejamentoOrdemServicoDatabaseAdapter>();
+            yield return CreateSingleton<NomeOrdemServicoDatabaseAdapter>();
+            yield return CreateSingleton<OrdemServicoDatabaseAdapter>();
+            yield return CreateSingleton<ResponsavelOrdemServicoDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasOrdemServicoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetPlanejamentosRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<NomePlanejamentoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<PlanejamentoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<ResponsavelPlanejamentoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasPlanejamentoDatabaseAdapter>();
+            yield return CreateSingleton<NomePlanejamentoDatabaseAdapter>();
+            yield return CreateSingleton<PlanejamentoDatabaseAdapter>();
+            yield return CreateSingleton<ResponsavelPlanejamentoDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasPlanejamentoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetCategoriasProdutoRegistrations()
@@ -604,40 +597,36 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.DependencyInversion.B
 
         private static IEnumerable<ContainerRegistration> GetDispositivosRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<DispositivoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<EmpresaDispositivoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<FrenteTrabalhoDispositivoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<NomeDispositivoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasDispositivoDatabaseAdapter>();
+            yield return CreateSingleton<DispositivoDatabaseAdapter>();
+            yield return CreateSingleton<EmpresaDispositivoDatabaseAdapter>();
+            yield return CreateSingleton<FrenteTrabalhoDispositivoDatabaseAdapter>();
+            yield return CreateSingleton<NomeDispositivoDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasDispositivoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetFrotasRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<ChecklistVeiculoFrotaDatabaseAdapter>();
-            // pendente yield return CreateSingleton<FrotaDatabaseAdapter>();
-            // pendente yield return CreateSingleton<NomeFrotaDatabaseAdapter>();
-            // pendente yield return CreateSingleton<ResponsavelFrotaDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasFrotaDatabaseAdapter>();
+            yield return CreateSingleton<ChecklistVeiculoFrotaDatabaseAdapter>();
+            yield return CreateSingleton<FrotaDatabaseAdapter>();
+            yield return CreateSingleton<NomeFrotaDatabaseAdapter>();
+            yield return CreateSingleton<ResponsavelFrotaDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasFrotaDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetRegistrosFrenteTrabalhoVeiculoRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<RegistroFrenteTrabalhoVeiculoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasRegistroFrenteTrabalhoVeiculoDatabaseAdapter>();
+            yield return CreateSingleton<RegistroFrenteTrabalhoVeiculoDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasRegistroFrenteTrabalhoVeiculoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetVeiculosRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<EmpresaVeiculoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<FrenteTrabalhoVeiculoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<FrotaVeiculoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<NomeVeiculoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasVeiculoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<VeiculoDatabaseAdapter>();
+            yield return CreateSingleton<EmpresaVeiculoDatabaseAdapter>();
+            yield return CreateSingleton<FrenteTrabalhoVeiculoDatabaseAdapter>();
+            yield return CreateSingleton<FrotaVeiculoDatabaseAdapter>();
+            yield return CreateSingleton<NomeVeiculoDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasVeiculoDatabaseAdapter>();
+            yield return CreateSingleton<VeiculoDatabaseAdapter>();
         }
     }
 }
