@@ -12,7 +12,6 @@ using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPlanejamento.MicroP
 using Solribex.Capacidade.Dominio.Escritorio.Consultas.RepositoryServicing;
 using Solribex.Dominio.Aplicacao.Consulta;
 using Solribex.Domain.Application.Messaging;
-using Solribex.Infrastructure.Database.Connections;
 using Solribex.Infrastructure.Database.Dialects;
 using Solribex.Infrastructure.Database.Dialects.Generic;
 using Solribex.Infrastructure.Database.RepositoryServicing;

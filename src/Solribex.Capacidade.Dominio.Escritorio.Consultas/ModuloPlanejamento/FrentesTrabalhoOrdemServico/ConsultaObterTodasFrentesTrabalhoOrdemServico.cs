@@ -2,7 +2,6 @@ using System.Data.Common;
 using System.Threading;
 using System.Threading.Tasks;
 using Solribex.Domain.Application.Messaging;
-using Solribex.Domain.Application.Query;
 using Solribex.Infrastructure.Database.DataTransfer;
 using Solribex.Infrastructure.Database.RepositoryServicing;
 using Solribex.Infrastructure.Database.RepositoryServicing.Factories;

@@ -4,6 +4,6 @@ namespace Solribex.Infrastructure.Database.DataTransfer
 {
     public static class DateTimeTransform
     {
-        public static DateTime FromUnixTimeMilliseconds(long milliseconds) => DateTimeOffset.FromUnixTimeMilliseconds(milliseconds).UtcDateTime;
+        public static DateTime FromUnixTimeMilliseconds(this long milliseconds) => DateTimeOffset.FromUnixTimeMilliseconds(milliseconds).UtcDateTime;
     }
 }

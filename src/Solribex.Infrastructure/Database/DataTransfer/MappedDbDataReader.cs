@@ -37,6 +37,8 @@ namespace Solribex.Infrastructure.Database.DataTransfer
 
         public long GetInt64(string column) => reader.GetInt64(Ordinal(column));
 
+        public long GetInt64(string table, string column) => reader.GetInt64(Ordinal(table, column));
+
         public short? GetNullableInt16(string table, string column) => GetValue<short?>(table, column);
 
         public int? GetNullableInt32(string table, string column) => GetValue<int?>(table, column);

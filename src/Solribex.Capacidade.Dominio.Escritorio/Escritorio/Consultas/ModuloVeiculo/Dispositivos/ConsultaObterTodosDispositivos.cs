@@ -1,3 +1,5 @@
+using System.Threading;
+using System.Threading.Tasks;
 using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloVeiculo.Dispositivos;
 using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloVeiculo.Dispositivos.Dados;
 using Solribex.Dominio.Aplicacao.Consulta;

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloVeiculo.Dispositivos.Dados;
 using Solribex.Infrastructure.Database.DataTransfer;
 

@@ -6,7 +6,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloVeiculo.Disposi
 {
     internal sealed class EmpresaDispositivoDatabaseAdapter : DatabaseToObjectAdapter<EmpresaDispositivo>
     {
-        private static readonly string TableAlias = TableAliasing.GetTableAlias(tableName: "company", schemaNode: "device");
+        private static readonly string TableAlias = TableAliasing.GetTableAlias(tableName: "company", aliasedBy: "device");
 
         public EmpresaDispositivo FromDataReader(MappedDbDataReader reader)
         {

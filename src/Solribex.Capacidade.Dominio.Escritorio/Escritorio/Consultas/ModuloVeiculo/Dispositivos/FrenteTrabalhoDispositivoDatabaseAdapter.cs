@@ -1,13 +1,13 @@
 using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloVeiculo.Dispositivos.Dados;
 using Solribex.Infrastructure.Database.DataTransfer;
 using Solribex.Infrastructure.Database.Sql;
-using Solribex.Validation;
+using Validation;
 
 namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloVeiculo.Dispositivos
 {
     internal sealed class FrenteTrabalhoDispositivoDatabaseAdapter : DatabaseToObjectAdapter<FrenteTrabalhoDispositivo>
     {
-        private static readonly string TableAlias = TableAliasing.GetTableAlias(tableName: "workfront", schemaNode: "device");
+        private static readonly string TableAlias = TableAliasing.GetTableAlias(tableName: "workfront", aliasedBy: "device");
 
         public FrenteTrabalhoDispositivo? FromDataReader(MappedDbDataReader reader)
         {

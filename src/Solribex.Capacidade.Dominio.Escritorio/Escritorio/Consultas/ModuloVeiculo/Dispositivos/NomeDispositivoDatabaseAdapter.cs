@@ -1,7 +1,6 @@
 using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloVeiculo.Dispositivos.Dados;
 using Solribex.Infrastructure.Database.DataTransfer;
 using Solribex.Infrastructure.Database.Sql;
-using Solribex.Validation;
 
 namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloVeiculo.Dispositivos
 {

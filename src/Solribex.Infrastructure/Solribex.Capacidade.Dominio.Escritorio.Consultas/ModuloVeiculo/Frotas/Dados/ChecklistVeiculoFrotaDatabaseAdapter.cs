@@ -2,7 +2,6 @@ using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloVeiculo.Checklist
 using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloVeiculo.Frotas.Dados;
 using Solribex.Infrastructure.Database.DataTransfer;
 using Solribex.Infrastructure.Database.Sql;
-using static Solribex.Infrastructure.Database.DataTransfer.MappedDbDataReaderAliasingExtensions;
 
 namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloVeiculo.Frotas
 {

@@ -1,7 +1,6 @@
 using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloVeiculo.Frotas.Dados;
 using Solribex.Infrastructure.Database.DataTransfer;
 using Solribex.Infrastructure.Database.Sql;
-using static Solribex.Infrastructure.Database.DataTransfer.MappedDbDataReaderAliasingExtensions;
 
 namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloVeiculo.Frotas
 {
@@ -13,7 +12,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloVeiculo.Frotas
 
         public ResponsavelComAssociacao<ResponsavelFrota> FromDataReader(MappedDbDataReader reader) =>
             new ResponsavelComAssociacao<ResponsavelFrota>(
-                idRelacionamento: reader.GetInt32(AssociacaoTableName, "idfleet"), new ResponsavelFrota(
+                relacionamento: reader.GetInt32(AssociacaoTableName, "idfleet"), new ResponsavelFrota(
                     idPessoa: reader.GetInt32(pessoaTableName, "idperson"),
                     nome: reader.GetNotNullString(pessoaTableName, "name"),
                     email: reader.GetNotNullString(pessoaTableName, "email")));
