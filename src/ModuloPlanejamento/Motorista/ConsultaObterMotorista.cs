@@ -13,7 +13,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPlanejamento.Mo
         : QueryHandler<ObterMotorista, Dados.Motorista>
     {
         public ConsultaObterMotorista(
-            FindOneFactory<Dados.Motorista, IdentidadeMotorista> findOneFactory)
+            FindOneJoinedFactory<Dados.Motorista, IdentidadeMotorista> findOneFactory)
         {
             this.findOneQuery = findOneFactory.Create();
         }

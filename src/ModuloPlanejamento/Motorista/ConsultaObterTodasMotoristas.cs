@@ -21,7 +21,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPlanejamento.Mo
         : QueryHandler<ObterTodosMotoristas, PaginaResultado<Dados.Motorista>>
     {
         public ConsultaObterTodasMotoristas(
-            FindAllFactory<Dados.Motorista> findFactory)
+            FindAllJoinedFactory<Dados.Motorista> findFactory)
         {
             this.findQuery = AdaptadorPaginacao.ConverteParaPaginacao<Dados.Motorista>(
                 findFactory.Create());

@@ -16,6 +16,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.DependencyInversion.B
         private static IEnumerable<ContainerRegistration> GetRegistrations()
         {
             yield return CreateSingleton<ModelTableMappingProvider<Motorista, MotoristaTableMapping>>();
+            yield return CreateSingleton<NameOnlyDependenciesModelTableMappingProvider<Motorista, MotoristaTableMapping>>();
 
             yield return CreateSingleton<ConsultaContarNumeroMotoristas>();
             yield return CreateSingleton<ConsultaObterMotorista>();
