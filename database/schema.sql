@@ -260,7 +260,7 @@ CREATE TABLE microplanning (
     idmicroplanning integer PRIMARY KEY,
     name text NOT NULL,
     shortname text,
-    idplanning integer REFERENCES planning (idplanning)
+    idplanning integer NOT NULL REFERENCES planning (idplanning)
 );
 
 CREATE TABLE tacticalcontract (
@@ -281,7 +281,7 @@ CREATE TABLE orderservice (
     name text NOT NULL,
     shortname text,
     datecreate bigint NOT NULL,
-    idmicroplanning integer REFERENCES microplanning (idmicroplanning)
+    idmicroplanning integer NOT NULL REFERENCES microplanning (idmicroplanning)
 );
 
 CREATE TABLE operationalcontract (
@@ -515,8 +515,8 @@ CREATE TABLE vehicle (
     time_to_enter_stop real,
     time_to_exit_stop real,
     minimum_speed_to_enter_stop real,
-    idcompany integer REFERENCES company (idcompany),
-    idfleet integer REFERENCES fleet (idfleet),
+    idcompany integer NOT NULL REFERENCES company (idcompany),
+    idfleet integer NOT NULL REFERENCES fleet (idfleet),
     idworkfront integer REFERENCES workfront (idworkfront)
 );
 
@@ -555,7 +555,7 @@ CREATE TABLE itemrecipe (
 CREATE TABLE device (
     iddevice integer PRIMARY KEY,
     name text NOT NULL,
-    idcompany integer REFERENCES company (idcompany),
+    idcompany integer NOT NULL REFERENCES company (idcompany),
     idworkfront integer REFERENCES workfront (idworkfront)
 );
 
