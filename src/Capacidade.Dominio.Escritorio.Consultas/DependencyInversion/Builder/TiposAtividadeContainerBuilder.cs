@@ -9,7 +9,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.DependencyInversion.B
 {
     internal sealed class TiposAtividadeContainerBuilder : ImmutableContainerBuilder
     {
-        public TiposAtividadeContainerBuilder() : base(registrations: GetRegistrations(), useMapping: true) { }
+        public TiposAtividadeContainerBuilder() : base(registrations: GetRegistrations(), allowOverwriting: true) { }
 
         private static IEnumerable<ContainerRegistration> GetRegistrations()
         {

@@ -25,23 +25,23 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.DependencyInversion
 
             yield return new AplicativosContainerBuilder();
 
-            // pendente yield return new AtividadesContainerBuilder();
+            yield return new AtividadesContainerBuilder();
 
-            // pendente yield return new ImplementosContainerBuilder();
+            yield return new ImplementosContainerBuilder();
 
-            // pendente yield return new OperacoesContainerBuilder();
+            yield return new OperacoesContainerBuilder();
 
-            // pendente yield return new ImplementosOperacaoContainerBuilder();
+            yield return new ImplementosOperacaoContainerBuilder();
 
-            // pendente yield return new TiposImplementoAtividadeContainerBuilder();
+            yield return new TiposImplementoAtividadeContainerBuilder();
 
-            // pendente yield return new FrotasAtividadeContainerBuilder();
+            yield return new FrotasAtividadeContainerBuilder();
 
-            // pendente yield return new ReceitasOperacaoContainerBuilder();
+            yield return new ReceitasOperacaoContainerBuilder();
 
-            // pendente yield return new TiposAtividadeContainerBuilder();
+            yield return new TiposAtividadeContainerBuilder();
 
-            // pendente yield return new TiposImplementoContainerBuilder();
+            yield return new TiposImplementoContainerBuilder();
 
             yield return new EmpresasContainerBuilder();
 

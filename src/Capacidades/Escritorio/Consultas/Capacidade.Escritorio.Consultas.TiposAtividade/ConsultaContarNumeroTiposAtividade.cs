@@ -12,9 +12,6 @@ using System.Collections.Immutable;
 using Solribex.Domain.Infrastructure.Database.RepositoryServicing.Factories;
 using Solribex.Dominio.Aplicacao.Consulta;
 using Solribex.Infrastructure.Database.DataTransfer;
-using Solribex.Infrastructure.Database.Sql.Delete;
-using Solribex.Infrastructure.Database.Sql.Insert;
-using Solribex.Infrastructure.Database.Sql.Update;
 
 namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.TiposAtividade
 {

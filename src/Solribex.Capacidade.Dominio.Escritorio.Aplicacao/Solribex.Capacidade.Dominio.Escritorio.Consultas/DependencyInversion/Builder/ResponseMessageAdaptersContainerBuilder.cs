@@ -1,15 +1,15 @@
 using System.Collections.Generic;
 using System.Linq;
 using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.Aplicativos;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.Atividades;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.FrotasAtividade;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.Implementos;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.ImplementosOperacao;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.Operacoes;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.ReceitasOperacao;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.TiposAtividade;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.TiposImplemento;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.TiposImplementoAtividade;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.Atividades;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.FrotasAtividade;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.Implementos;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.ImplementosOperacao;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.Operacoes;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.ReceitasOperacao;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.TiposAtividade;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.TiposImplemento;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.TiposImplementoAtividade;
 // pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloChecklist.ChecklistsImplemento;
 // pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloChecklist.ChecklistsVeiculo;
 // pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloChecklist.ItensChecklistImplemento;
@@ -86,86 +86,77 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.DependencyInversion.B
 
         private static IEnumerable<ContainerRegistration> GetAtividadesRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<AplicativoAtividadeDatabaseAdapter>();
-            // pendente yield return CreateSingleton<AtividadeDatabaseAdapter>();
-            // pendente yield return CreateSingleton<NomeAtividadeDatabaseAdapter>();
-            // pendente yield return CreateSingleton<ResponsavelAtividadeDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasAtividadeDatabaseAdapter>();
-            // pendente yield return CreateSingleton<TipoAtividadeAtividadeDatabaseAdapter>();
+            yield return CreateSingleton<AplicativoAtividadeDatabaseAdapter>();
+            yield return CreateSingleton<AtividadeDatabaseAdapter>();
+            yield return CreateSingleton<NomeAtividadeDatabaseAdapter>();
+            yield return CreateSingleton<ResponsavelAtividadeDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasAtividadeDatabaseAdapter>();
+            yield return CreateSingleton<TipoAtividadeAtividadeDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetFrotasAtividadeRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<AtividadeFrotaAtividadeDatabaseAdapter>();
-            // pendente yield return CreateSingleton<FrotaAtividadeDatabaseAdapter>();
-            // pendente yield return CreateSingleton<FrotaFrotaAtividadeDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasFrotaAtividadeDatabaseAdapter>();
+            yield return CreateSingleton<AtividadeFrotaAtividadeDatabaseAdapter>();
+            yield return CreateSingleton<FrotaAtividadeDatabaseAdapter>();
+            yield return CreateSingleton<FrotaFrotaAtividadeDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasFrotaAtividadeDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetImplementosRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<EmpresaImplementoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<ImplementoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<NomeImplementoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasImplementoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<TipoImplementoImplementoDatabaseAdapter>();
+            yield return CreateSingleton<EmpresaImplementoDatabaseAdapter>();
+            yield return CreateSingleton<ImplementoDatabaseAdapter>();
+            yield return CreateSingleton<NomeImplementoDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasImplementoDatabaseAdapter>();
+            yield return CreateSingleton<TipoImplementoImplementoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetImplementosOperacaoRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<ImplementoImplementoOperacaoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<ImplementoOperacaoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<OperacaoImplementoOperacaoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasImplementoOperacaoDatabaseAdapter>();
+            yield return CreateSingleton<ImplementoImplementoOperacaoDatabaseAdapter>();
+            yield return CreateSingleton<ImplementoOperacaoDatabaseAdapter>();
+            yield return CreateSingleton<OperacaoImplementoOperacaoDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasImplementoOperacaoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetOperacoesRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<AtividadeOperacaoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<NomeOperacaoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<OperacaoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<ResponsavelOperacaoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasOperacaoDatabaseAdapter>();
+            yield return CreateSingleton<AtividadeOperacaoDatabaseAdapter>();
+            yield return CreateSingleton<NomeOperacaoDatabaseAdapter>();
+            yield return CreateSingleton<OperacaoDatabaseAdapter>();
+            yield return CreateSingleton<ResponsavelOperacaoDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasOperacaoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetReceitasOperacaoRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<OperacaoReceitaOperacaoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<ReceitaOperacaoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<ReceitaReceitaOperacaoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasReceitaOperacaoDatabaseAdapter>();
+            yield return CreateSingleton<OperacaoReceitaOperacaoDatabaseAdapter>();
+            yield return CreateSingleton<ReceitaOperacaoDatabaseAdapter>();
+            yield return CreateSingleton<ReceitaReceitaOperacaoDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasReceitaOperacaoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetTiposAtividadeRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<NomeTipoAtividadeDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasTipoAtividadeDatabaseAdapter>();
-            // pendente yield return CreateSingleton<TipoAtividadeDatabaseAdapter>();
+            yield return CreateSingleton<NomeTipoAtividadeDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasTipoAtividadeDatabaseAdapter>();
+            yield return CreateSingleton<TipoAtividadeDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetTiposImplementoRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<ChecklistImplementoTipoImplementoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<NomeTipoImplementoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasTipoImplementoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<TipoImplementoDatabaseAdapter>();
+            yield return CreateSingleton<ChecklistImplementoTipoImplementoDatabaseAdapter>();
+            yield return CreateSingleton<NomeTipoImplementoDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasTipoImplementoDatabaseAdapter>();
+            yield return CreateSingleton<TipoImplementoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetTiposImplementoAtividadeRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<AtividadeTipoImplementoAtividadeDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasTipoImplementoAtividadeDatabaseAdapter>();
-            // pendente yield return CreateSingleton<TipoImplementoAtividadeDatabaseAdapter>();
-            // pendente yield return CreateSingleton<TipoImplementoTipoImplementoAtividadeDatabaseAdapter>();
+            yield return CreateSingleton<AtividadeTipoImplementoAtividadeDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasTipoImplementoAtividadeDatabaseAdapter>();
+            yield return CreateSingleton<TipoImplementoAtividadeDatabaseAdapter>();
+            yield return CreateSingleton<TipoImplementoTipoImplementoAtividadeDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetChecklistsImplementoRegistrations()

@@ -33,8 +33,8 @@
       public IEnumerable<DbParameterDefinition> ToDbParameters(IdentidadeImplemento value)
       {
           yield return new DbParameterDefinition(
-              sourceTableName: "implement",
-              fieldName: "idimplement",
+              tableName: "implement",
+              columnName: "idimplement",
               value: value.Valor);
       }
   }

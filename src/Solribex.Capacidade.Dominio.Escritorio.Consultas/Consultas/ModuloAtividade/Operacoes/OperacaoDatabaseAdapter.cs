@@ -28,8 +28,8 @@
       public IEnumerable<DbParameterDefinition> ToDbParameters(IdentidadeOperacao value)
       {
           yield return new DbParameterDefinition(
-              sourceTableName: "operation",
-              fieldName: "idoperation",
+              tableName: "operation",
+              columnName: "idoperation",
               value: value.Valor);
       }
   }
