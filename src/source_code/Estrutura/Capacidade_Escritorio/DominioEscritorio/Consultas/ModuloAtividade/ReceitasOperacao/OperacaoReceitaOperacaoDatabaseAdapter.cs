@@ -21,7 +21,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.Recei
             return new OperacaoReceitaOperacao(
                 atividadeAdapter.FromDataReader(reader),
                 reader.GetInt32(TableAlias, "idoperation"),
-                reader.GetString(TableAlias, "idoperation")
+                reader.GetString(TableAlias, "name")
             );
         }
     }

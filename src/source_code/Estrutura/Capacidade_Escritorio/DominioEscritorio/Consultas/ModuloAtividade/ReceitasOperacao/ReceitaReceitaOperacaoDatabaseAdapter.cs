@@ -12,7 +12,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.Recei
         {
             return new ReceitaReceitaOperacao(
                 reader.GetInt32(TableAlias, "idrecipe"),
-                reader.GetString(TableAlias, "idrecipe")
+                reader.GetString(TableAlias, "name")
             );
         }
     }
