@@ -9,7 +9,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.DependencyInversion.B
 {
     internal sealed class SecoesControladorContainerBuilder : ImmutableContainerBuilder
     {
-        public SecoesControladorContainerBuilder() : base(registrations: GetRegistrations(), useMapping: true) { }
+        public SecoesControladorContainerBuilder() : base(registrations: GetRegistrations(), allowOverwriting: true) { }
 
         private static IEnumerable<ContainerRegistration> GetRegistrations()
         {

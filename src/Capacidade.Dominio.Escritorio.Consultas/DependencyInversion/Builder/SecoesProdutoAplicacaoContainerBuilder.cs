@@ -9,7 +9,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.DependencyInversion.B
 {
     internal sealed class SecoesProdutoAplicacaoContainerBuilder : ImmutableContainerBuilder
     {
-        public SecoesProdutoAplicacaoContainerBuilder() : base(registrations: GetRegistrations(), useMapping: true) { }
+        public SecoesProdutoAplicacaoContainerBuilder() : base(registrations: GetRegistrations(), allowOverwriting: true) { }
 
         private static IEnumerable<ContainerRegistration> GetRegistrations()
         {

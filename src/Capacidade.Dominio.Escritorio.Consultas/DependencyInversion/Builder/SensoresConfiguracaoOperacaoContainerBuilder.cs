@@ -9,7 +9,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.DependencyInversion.B
 {
     internal sealed class SensoresConfiguracaoOperacaoContainerBuilder : ImmutableContainerBuilder
     {
-        public SensoresConfiguracaoOperacaoContainerBuilder() : base(registrations: GetRegistrations(), useMapping: true) { }
+        public SensoresConfiguracaoOperacaoContainerBuilder() : base(registrations: GetRegistrations(), allowOverwriting: true) { }
 
         private static IEnumerable<ContainerRegistration> GetRegistrations()
         {

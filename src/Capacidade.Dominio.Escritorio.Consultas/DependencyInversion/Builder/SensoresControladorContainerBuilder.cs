@@ -9,7 +9,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.DependencyInversion.B
 {
     internal sealed class SensoresControladorContainerBuilder : ImmutableContainerBuilder
     {
-        public SensoresControladorContainerBuilder() : base(registrations: GetRegistrations(), useMapping: true) { }
+        public SensoresControladorContainerBuilder() : base(registrations: GetRegistrations(), allowOverwriting: true) { }
 
         private static IEnumerable<ContainerRegistration> GetRegistrations()
         {

@@ -9,7 +9,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.DependencyInversion.B
 {
     internal sealed class SensoresProdutoAplicacaoContainerBuilder : ImmutableContainerBuilder
     {
-        public SensoresProdutoAplicacaoContainerBuilder() : base(registrations: GetRegistrations(), useMapping: true) { }
+        public SensoresProdutoAplicacaoContainerBuilder() : base(registrations: GetRegistrations(), allowOverwriting: true) { }
 
         private static IEnumerable<ContainerRegistration> GetRegistrations()
         {

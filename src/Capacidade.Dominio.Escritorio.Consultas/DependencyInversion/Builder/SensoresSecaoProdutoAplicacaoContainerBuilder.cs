@@ -9,7 +9,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.DependencyInversion.B
 {
     internal sealed class SensoresSecaoProdutoAplicacaoContainerBuilder : ImmutableContainerBuilder
     {
-        public SensoresSecaoProdutoAplicacaoContainerBuilder() : base(registrations: GetRegistrations(), useMapping: true) { }
+        public SensoresSecaoProdutoAplicacaoContainerBuilder() : base(registrations: GetRegistrations(), allowOverwriting: true) { }
 
         private static IEnumerable<ContainerRegistration> GetRegistrations()
         {

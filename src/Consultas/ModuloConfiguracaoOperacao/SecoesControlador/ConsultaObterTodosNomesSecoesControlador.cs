@@ -7,7 +7,6 @@ using Solribex.Dominio.Aplicacao.Consulta;
 using Solribex.Dominio.Infraestrutura.BancoDados;
 using Solribex.Infrastructure.Database.RepositoryServicing.Factories;
 using Solribex.Infrastructure.Database.RepositoryServicing;
-using Solribex.Infrastructure.Database.RepositoryServicing.Builders.Pagination;
 
 namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOperacao.SecoesControlador
 {

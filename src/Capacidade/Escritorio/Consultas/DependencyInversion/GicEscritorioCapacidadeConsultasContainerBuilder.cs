@@ -112,23 +112,23 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.DependencyInversion
 
             yield return new ItensChecklistVeiculoContainerBuilder();
 
-            // pendente yield return new ConfiguracoesOperacaoContainerBuilder();
+            yield return new ConfiguracoesOperacaoContainerBuilder();
 
-            // pendente yield return new ProdutosAplicacaoContainerBuilder();
+            yield return new ProdutosAplicacaoContainerBuilder();
 
-            // pendente yield return new SecoesProdutoAplicacaoContainerBuilder();
+            yield return new SecoesProdutoAplicacaoContainerBuilder();
 
-            // pendente yield return new ControladoresConfiguracaoContainerBuilder();
+            yield return new ControladoresConfiguracaoContainerBuilder();
 
-            // pendente yield return new SecoesControladorContainerBuilder();
+            yield return new SecoesControladorContainerBuilder();
 
-            // pendente yield return new SensoresConfiguracaoOperacaoContainerBuilder();
+            yield return new SensoresConfiguracaoOperacaoContainerBuilder();
 
-            // pendente yield return new SensoresControladorContainerBuilder();
+            yield return new SensoresControladorContainerBuilder();
 
-            // pendente yield return new SensoresProdutoAplicacaoContainerBuilder();
+            yield return new SensoresProdutoAplicacaoContainerBuilder();
 
-            // pendente yield return new SensoresSecaoProdutoAplicacaoContainerBuilder();
+            yield return new SensoresSecaoProdutoAplicacaoContainerBuilder();
         }
     }
 }

@@ -14,15 +14,15 @@ using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloChecklist.Checklist
 using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloChecklist.ChecklistsVeiculo;
 using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloChecklist.ItensChecklistImplemento;
 using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloChecklist.ItensChecklistVeiculo;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOperacao.ConfiguracoesOperacao;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOperacao.Controladores;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOperacao.ProdutosAplicacao;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOperacao.SecoesControlador;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOperacao.SecoesProdutoAplicacao;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOperacao.SensoresConfiguracaoOperacao;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOperacao.SensoresControlador;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOperacao.SensoresProdutoAplicacao;
-// pendente using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOperacao.SensoresSecaoProdutoAplicacao;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOperacao.ConfiguracoesOperacao;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOperacao.Controladores;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOperacao.ProdutosAplicacao;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOperacao.SecoesControlador;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOperacao.SecoesProdutoAplicacao;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOperacao.SensoresConfiguracaoOperacao;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOperacao.SensoresControlador;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOperacao.SensoresProdutoAplicacao;
+using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOperacao.SensoresSecaoProdutoAplicacao;
 using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloContrato.ContratosEstrategicos;
 using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloContrato.ContratosOperacionais;
 using Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloContrato.ContratosTaticos;
@@ -198,87 +198,78 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.DependencyInversion.B
 
         private static IEnumerable<ContainerRegistration> GetConfiguracoesOperacaoRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<ConfiguracaoOperacaoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<NomeConfiguracaoOperacaoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<OperacaoConfiguracaoOperacaoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasConfiguracaoOperacaoDatabaseAdapter>();
+            yield return CreateSingleton<ConfiguracaoOperacaoDatabaseAdapter>();
+            yield return CreateSingleton<NomeConfiguracaoOperacaoDatabaseAdapter>();
+            yield return CreateSingleton<OperacaoConfiguracaoOperacaoDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasConfiguracaoOperacaoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetControladoresRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<ControladorDatabaseAdapter>();
-            // pendente yield return CreateSingleton<NomeControladorDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SecaoProdutoAplicacaoControladorDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasControladorDatabaseAdapter>();
+            yield return CreateSingleton<ControladorDatabaseAdapter>();
+            yield return CreateSingleton<NomeControladorDatabaseAdapter>();
+            yield return CreateSingleton<SecaoProdutoAplicacaoControladorDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasControladorDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetProdutosAplicacaoRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<ConfiguracaoOperacaoProdutoAplicacaoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<NomeProdutoAplicacaoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<ProdutoAplicacaoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasProdutoAplicacaoDatabaseAdapter>();
+            yield return CreateSingleton<ConfiguracaoOperacaoProdutoAplicacaoDatabaseAdapter>();
+            yield return CreateSingleton<NomeProdutoAplicacaoDatabaseAdapter>();
+            yield return CreateSingleton<ProdutoAplicacaoDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasProdutoAplicacaoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetSecoesControladorRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<ControladorSecaoControladorDatabaseAdapter>();
-            // pendente yield return CreateSingleton<NomeSecaoControladorDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SecaoControladorDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasSecaoControladorDatabaseAdapter>();
+            yield return CreateSingleton<ControladorSecaoControladorDatabaseAdapter>();
+            yield return CreateSingleton<NomeSecaoControladorDatabaseAdapter>();
+            yield return CreateSingleton<SecaoControladorDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasSecaoControladorDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetSecoesProdutoAplicacaoRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<NomeSecaoProdutoAplicacaoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<ProdutoAplicacaoSecaoProdutoAplicacaoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SecaoProdutoAplicacaoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasSecaoProdutoAplicacaoDatabaseAdapter>();
+            yield return CreateSingleton<NomeSecaoProdutoAplicacaoDatabaseAdapter>();
+            yield return CreateSingleton<ProdutoAplicacaoSecaoProdutoAplicacaoDatabaseAdapter>();
+            yield return CreateSingleton<SecaoProdutoAplicacaoDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasSecaoProdutoAplicacaoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetSensoresConfiguracaoOperacaoRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<ConfiguracaoOperacaoSensorConfiguracaoOperacaoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<EventoSensorSensorConfiguracaoOperacaoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<NomeSensorConfiguracaoOperacaoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SensorConfiguracaoOperacaoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasSensorConfiguracaoOperacaoDatabaseAdapter>();
+            yield return CreateSingleton<ConfiguracaoOperacaoSensorConfiguracaoOperacaoDatabaseAdapter>();
+            yield return CreateSingleton<EventoSensorSensorConfiguracaoOperacaoDatabaseAdapter>();
+            yield return CreateSingleton<NomeSensorConfiguracaoOperacaoDatabaseAdapter>();
+            yield return CreateSingleton<SensorConfiguracaoOperacaoDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasSensorConfiguracaoOperacaoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetSensoresControladorRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<ControladorSensorControladorDatabaseAdapter>();
-            // pendente yield return CreateSingleton<EventoSensorSensorControladorDatabaseAdapter>();
-            // pendente yield return CreateSingleton<NomeSensorControladorDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SensorControladorDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasSensorControladorDatabaseAdapter>();
+            yield return CreateSingleton<ControladorSensorControladorDatabaseAdapter>();
+            yield return CreateSingleton<EventoSensorSensorControladorDatabaseAdapter>();
+            yield return CreateSingleton<NomeSensorControladorDatabaseAdapter>();
+            yield return CreateSingleton<SensorControladorDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasSensorControladorDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetSensoresProdutoAplicacaoRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<EventoSensorSensorProdutoAplicacaoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<NomeSensorProdutoAplicacaoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<ProdutoAplicacaoSensorProdutoAplicacaoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SensorProdutoAplicacaoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasSensorProdutoAplicacaoDatabaseAdapter>();
+            yield return CreateSingleton<EventoSensorSensorProdutoAplicacaoDatabaseAdapter>();
+            yield return CreateSingleton<NomeSensorProdutoAplicacaoDatabaseAdapter>();
+            yield return CreateSingleton<ProdutoAplicacaoSensorProdutoAplicacaoDatabaseAdapter>();
+            yield return CreateSingleton<SensorProdutoAplicacaoDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasSensorProdutoAplicacaoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetSensoresSecaoProdutoAplicacaoRegistrations()
         {
-            yield break; // pendente
-            // pendente yield return CreateSingleton<EventoSensorSensorSecaoProdutoAplicacaoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<NomeSensorSecaoProdutoAplicacaoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SecaoProdutoAplicacaoSensorSecaoProdutoAplicacaoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SensorSecaoProdutoAplicacaoDatabaseAdapter>();
-            // pendente yield return CreateSingleton<SomaReferenciasSensorSecaoProdutoAplicacaoDatabaseAdapter>();
+            yield return CreateSingleton<EventoSensorSensorSecaoProdutoAplicacaoDatabaseAdapter>();
+            yield return CreateSingleton<NomeSensorSecaoProdutoAplicacaoDatabaseAdapter>();
+            yield return CreateSingleton<SecaoProdutoAplicacaoSensorSecaoProdutoAplicacaoDatabaseAdapter>();
+            yield return CreateSingleton<SensorSecaoProdutoAplicacaoDatabaseAdapter>();
+            yield return CreateSingleton<SomaReferenciasSensorSecaoProdutoAplicacaoDatabaseAdapter>();
         }
 
         private static IEnumerable<ContainerRegistration> GetContratosEstrategicosRegistrations()
