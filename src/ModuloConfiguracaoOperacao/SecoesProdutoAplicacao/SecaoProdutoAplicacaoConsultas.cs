@@ -15,7 +15,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOpe
     {
         private readonly RepositoryQuery<IdentidadeSecaoProdutoAplicacao, SecaoProdutoAplicacao> findOneQuery;
 
-        public ConsultaObterSecaoProdutoAplicacao(FindOneFactory<SecaoProdutoAplicacao, IdentidadeSecaoProdutoAplicacao> findOneFactory)
+        public ConsultaObterSecaoProdutoAplicacao(FindOneJoinedFactory<SecaoProdutoAplicacao, IdentidadeSecaoProdutoAplicacao> findOneFactory)
         {
             this.findOneQuery = findOneFactory.Create();
         }

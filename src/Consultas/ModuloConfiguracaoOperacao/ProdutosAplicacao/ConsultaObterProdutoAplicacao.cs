@@ -12,7 +12,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOpe
     internal sealed class ConsultaObterProdutoAplicacao : QueryHandler<ObterProdutoAplicacao, ProdutoAplicacao>
     {
         private readonly RepositoryQuery<IdentidadeProdutoAplicacao, ProdutoAplicacao> findOneQuery;
-        public ConsultaObterProdutoAplicacao(FindOneFactory<ProdutoAplicacao, IdentidadeProdutoAplicacao> findOneFactory)
+        public ConsultaObterProdutoAplicacao(FindOneJoinedFactory<ProdutoAplicacao, IdentidadeProdutoAplicacao> findOneFactory)
         {
             this.findOneQuery = findOneFactory.Create();
         }

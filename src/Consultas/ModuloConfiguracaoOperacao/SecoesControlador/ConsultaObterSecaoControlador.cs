@@ -12,7 +12,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOpe
     internal sealed class ConsultaObterSecaoControlador : QueryHandler<ObterSecaoControlador, SecaoControlador>
     {
         private readonly RepositoryQuery<IdentidadeSecaoControlador, SecaoControlador> findOneQuery;
-        public ConsultaObterSecaoControlador(FindOneFactory<SecaoControlador, IdentidadeSecaoControlador> findOneFactory)
+        public ConsultaObterSecaoControlador(FindOneJoinedFactory<SecaoControlador, IdentidadeSecaoControlador> findOneFactory)
         {
             this.findOneQuery = findOneFactory.Create();
         }

@@ -7,7 +7,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOpe
 {
     internal sealed class ControladorSecaoControladorDatabaseAdapter : DatabaseToObjectAdapter<ControladorSecaoControlador>
     {
-        private static readonly string TableAlias = TableAliasing.GetTableAlias("controller_section", "controller");
+        private static readonly string TableAlias = TableAliasing.GetTableAlias("controller", "controller_section");
 
         private readonly SecaoProdutoAplicacaoControladorDatabaseAdapter secaoProdutoAplicacaoAdapter;
 
@@ -20,7 +20,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOpe
         {
             return new ControladorSecaoControlador(
                 secaoProdutoAplicacaoAdapter.FromDataReader(reader),
-                reader.GetInt32(TableAlias, "idoperationconfiguration")
+                reader.GetInt32(TableAlias, "idcontroller")
             );
         }
 

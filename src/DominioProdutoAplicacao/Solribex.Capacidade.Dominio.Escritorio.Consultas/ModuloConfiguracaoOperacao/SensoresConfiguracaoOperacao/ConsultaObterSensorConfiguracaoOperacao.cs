@@ -17,7 +17,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOpe
         private readonly RepositoryQuery<IdentidadeSensorConfiguracaoOperacao, SensorConfiguracaoOperacao> findOneQuery;
 
         public ConsultaObterSensorConfiguracaoOperacao(
-            FindOneFactory<SensorConfiguracaoOperacao, IdentidadeSensorConfiguracaoOperacao> findOneFactory)
+            FindOneJoinedFactory<SensorConfiguracaoOperacao, IdentidadeSensorConfiguracaoOperacao> findOneFactory)
         {
             findOneQuery = findOneFactory.Create();
         }

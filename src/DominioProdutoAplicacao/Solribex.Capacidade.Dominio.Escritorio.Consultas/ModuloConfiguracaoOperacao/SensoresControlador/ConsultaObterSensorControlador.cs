@@ -17,7 +17,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOpe
         private readonly RepositoryQuery<IdentidadeSensorControlador, SensorControlador> findOneQuery;
 
         public ConsultaObterSensorControlador(
-            FindOneFactory<SensorControlador, IdentidadeSensorControlador> findOneFactory)
+            FindOneJoinedFactory<SensorControlador, IdentidadeSensorControlador> findOneFactory)
         {
             findOneQuery = findOneFactory.Create();
         }

@@ -12,7 +12,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOpe
     internal sealed class ControladorSensorControladorDatabaseAdapter
         : DatabaseToObjectAdapter<ControladorSensorControlador>
     {
-        private static readonly string TableAlias = TableAliasing.GetTableAlias("controller_sensor", "controller");
+        private static readonly string TableAlias = TableAliasing.GetTableAlias("controller", "controller_sensor");
 
         private readonly SecaoProdutoAplicacaoControladorDatabaseAdapter secaoProdutoAplicacaoAdapter;
 
@@ -26,7 +26,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOpe
         {
             return new ControladorSensorControlador(
                 secaoProdutoAplicacaoAdapter.FromDataReader(reader),
-                reader.GetInt32(TableAlias, "idoperationconfiguration"));
+                reader.GetInt32(TableAlias, "idcontroller"));
         }
     }
 }

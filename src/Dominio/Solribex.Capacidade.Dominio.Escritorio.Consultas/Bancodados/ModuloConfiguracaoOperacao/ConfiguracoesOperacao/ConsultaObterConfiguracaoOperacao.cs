@@ -13,7 +13,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOpe
 {
     internal sealed class ConsultaObterConfiguracaoOperacao : QueryHandler<ObterConfiguracaoOperacao, ConfiguracaoOperacao>
     {
-        public ConsultaObterConfiguracaoOperacao([NotNull] FindOneFactory<ConfiguracaoOperacao, IdentidadeConfiguracaoOperacao> findOneFactory)
+        public ConsultaObterConfiguracaoOperacao([NotNull] FindOneJoinedFactory<ConfiguracaoOperacao, IdentidadeConfiguracaoOperacao> findOneFactory)
         {
             this.findOneQuery = findOneFactory.Create();
         }

@@ -13,7 +13,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOpe
 {
     internal sealed class ConsultaObterControlador : QueryHandler<ObterControlador, Controlador>
     {
-        public ConsultaObterControlador([NotNull] FindOneFactory<Controlador, IdentidadeControlador> findOneFactory)
+        public ConsultaObterControlador([NotNull] FindOneJoinedFactory<Controlador, IdentidadeControlador> findOneFactory)
         {
             this.findOneQuery = findOneFactory.Create();
         }

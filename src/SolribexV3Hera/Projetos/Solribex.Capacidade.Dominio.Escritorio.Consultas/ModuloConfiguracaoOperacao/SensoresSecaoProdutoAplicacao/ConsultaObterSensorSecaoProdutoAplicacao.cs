@@ -14,7 +14,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOpe
     {
         private readonly RepositoryQuery<IdentidadeSensorSecaoProdutoAplicacao, SensorSecaoProdutoAplicacao> findOneQuery;
 
-        public ConsultaObterSensorSecaoProdutoAplicacao(FindOneFactory<SensorSecaoProdutoAplicacao, IdentidadeSensorSecaoProdutoAplicacao> findOneFactory)
+        public ConsultaObterSensorSecaoProdutoAplicacao(FindOneJoinedFactory<SensorSecaoProdutoAplicacao, IdentidadeSensorSecaoProdutoAplicacao> findOneFactory)
         {
             this.findOneQuery = findOneFactory.Create();
         }

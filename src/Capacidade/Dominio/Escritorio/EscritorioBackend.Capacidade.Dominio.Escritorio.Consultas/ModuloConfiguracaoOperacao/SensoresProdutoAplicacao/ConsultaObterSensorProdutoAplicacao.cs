@@ -12,7 +12,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOpe
     {
         private readonly RepositoryQuery<IdentidadeSensorProdutoAplicacao, SensorProdutoAplicacao> findOneQuery;
 
-        public ConsultaObterSensorProdutoAplicacao(FindOneFactory<SensorProdutoAplicacao, IdentidadeSensorProdutoAplicacao> findOneFactory)
+        public ConsultaObterSensorProdutoAplicacao(FindOneJoinedFactory<SensorProdutoAplicacao, IdentidadeSensorProdutoAplicacao> findOneFactory)
         {
             this.findOneQuery = findOneFactory.Create();
         }

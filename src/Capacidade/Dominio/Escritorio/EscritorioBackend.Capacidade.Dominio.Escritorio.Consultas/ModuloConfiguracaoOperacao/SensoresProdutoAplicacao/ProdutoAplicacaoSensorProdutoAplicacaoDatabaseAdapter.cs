@@ -16,6 +16,6 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOpe
         public ProdutoAplicacaoSensorProdutoAplicacao FromDataReader(MappedDbDataReader reader) =>
             new ProdutoAplicacaoSensorProdutoAplicacao(
                 configuracaoOperacaoAdapter.FromDataReader(reader),
-                reader.GetInt32(TableAlias, "idoperationconfiguration"));
+                reader.GetInt32(TableAlias, "idproductapplication"));
     }
 }
