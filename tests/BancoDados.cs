@@ -35,7 +35,9 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.Testes
         /// <summary>
         /// O resultado em JSON compacto, para comparar de uma vez todos os valores lidos.
         /// </summary>
-        public static string Json(object valor) => JsonSerializer.Serialize(valor, new JsonSerializerOptions { Encoder = JavaScriptEncoder.UnsafeRelaxedJsonEscaping });
+        public static string Json(object valor) => JsonSerializer.Serialize(valor, OpcoesJson);
+
+        private static readonly JsonSerializerOptions OpcoesJson = new() { Encoder = JavaScriptEncoder.UnsafeRelaxedJsonEscaping };
 
         public void Dispose()
         {

@@ -1,5 +1,5 @@
-using System.Collections.Immutable;
 using Solribex.Infrastructure.Database.DataTransfer;
+using Solribex.Infrastructure.Database.RepositoryServicing;
 
 namespace Solribex.Infrastructure.Communication
 {
@@ -8,13 +8,7 @@ namespace Solribex.Infrastructure.Communication
         /// <summary>
         /// Monta um objeto por linha com <paramref name="adapter"/>, lendo as colunas pelos nomes que o banco dá.
         /// </summary>
-        public static ResponseDecoder<T> GetObjectFromAsyncReader<T>(DatabaseToObjectAdapter<T> adapter) => async (reader, cancellationToken) =>
-        {
-            var mappedReader = new MappedDbDataReader(reader);
-            var objects = ImmutableArray.CreateBuilder<T>();
-            while (await reader.ReadAsync(cancellationToken).NoSync())
-                objects.Add(adapter.FromDataReader(mappedReader));
-            return objects.ToImmutable();
-        };
+        public static ResponseDecoder<T> GetObjectFromAsyncReader<T>(DatabaseToObjectAdapter<T> adapter)
+            => (reader, cancellationToken) => StatementExecution.ReadObjects(reader, new MappedDbDataReader(reader), adapter, cancellationToken);
     }
 }

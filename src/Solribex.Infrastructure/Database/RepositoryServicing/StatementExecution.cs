@@ -1,9 +1,9 @@
+using System;
 using System.Collections.Generic;
 using System.Collections.Immutable;
 using System.Data.Common;
-using System.Threading.Tasks;
 using System.Threading;
-using System;
+using System.Threading.Tasks;
 using Solribex.Infrastructure.Database.DataAccess;
 using Solribex.Infrastructure.Database.DataTransfer;
 using Solribex.Infrastructure.Database.RepositoryServicing.Communication;
@@ -17,7 +17,14 @@ namespace Solribex.Infrastructure.Database.RepositoryServicing
         {
             await using var command = CreateCommand(commandProvider, statement.GetCommandText(), statement.Parameters);
             await using var reader = await command.ExecuteReaderAsync(cancellationToken).NoSync();
-            var mappedReader = new MappedDbDataReader(reader, statement.Columns);
+            return await ReadObjects(reader, new MappedDbDataReader(reader, statement.Columns), adapter, cancellationToken).NoSync();
+        }
+
+        /// <summary>
+        /// Um objeto por linha do leitor, montado por <paramref name="adapter"/>.
+        /// </summary>
+        public static async Task<ImmutableArray<T>> ReadObjects<T>(DbDataReader reader, MappedDbDataReader mappedReader, DatabaseToObjectAdapter<T> adapter, CancellationToken cancellationToken)
+        {
             var records = ImmutableArray.CreateBuilder<T>();
             while (await reader.ReadAsync(cancellationToken).NoSync())
                 records.Add(adapter.FromDataReader(mappedReader));

@@ -1,10 +1,10 @@
 using System.Collections.Generic;
 using System.Linq;
-using Solribex.Infrastructure.Database.RepositoryServicing;
 using System.Text;
 using Solribex.Infrastructure.Database.DataMapping;
 using Solribex.Infrastructure.Database.DataTransfer;
 using Solribex.Infrastructure.Database.Dialects;
+using Solribex.Infrastructure.Database.RepositoryServicing;
 
 namespace Solribex.Infrastructure.Database.Sql
 {
@@ -34,8 +34,7 @@ namespace Solribex.Infrastructure.Database.Sql
                 sql.Append(" ORDER BY ").AppendJoin(", ", sorts);
             if (page != null)
                 sql.Append(' ').Append(Template.Page(page));
-            var text = sql.ToString();
-            return new SelectStatement(text, Template.CountRows(text), context.Parameters, columns.Select(x => new MappedColumn(x.Table.Alias, x.Column)).ToArray());
+            return new SelectStatement(sql.ToString(), Template, context.Parameters, columns.Select(x => new MappedColumn(x.Table.Alias, x.Column)).ToArray());
         }
 
         /// <summary>
@@ -54,7 +53,7 @@ namespace Solribex.Infrastructure.Database.Sql
                 .Append(From(tables))
                 .Append(Where(criteria, context))
                 .ToString();
-            return new SelectStatement(sql, Template.CountRows(sql), context.Parameters, keys.Concat(counts).ToArray());
+            return new SelectStatement(sql, Template, context.Parameters, keys.Concat(counts).ToArray());
         }
 
         private static SelectedTable[] Tables(IEnumerable<TableMapping> tableMappings)

@@ -1,12 +1,13 @@
 using System.Collections.Generic;
 using Solribex.Infrastructure.Database.DataTransfer;
+using Solribex.Infrastructure.Database.Dialects;
 
 namespace Solribex.Infrastructure.Database.Sql
 {
     /// <summary>
     /// Um SELECT pronto: o texto, os valores dos parâmetros e as colunas que ele lê, na ordem.
     /// </summary>
-    public sealed class SelectStatement(string commandText, string countCommandText, IReadOnlyList<KeyValuePair<string, object>> parameters, IReadOnlyList<MappedColumn> columns)
+    public sealed class SelectStatement(string commandText, SqlTemplate template, IReadOnlyList<KeyValuePair<string, object>> parameters, IReadOnlyList<MappedColumn> columns)
     {
         public IReadOnlyList<KeyValuePair<string, object>> Parameters { get; } = parameters;
 
@@ -17,6 +18,6 @@ namespace Solribex.Infrastructure.Database.Sql
         /// <summary>
         /// O comando que conta as linhas que este traria sem paginação.
         /// </summary>
-        public string GetCountCommandText() => countCommandText;
+        public string GetCountCommandText() => template.CountRows(commandText);
     }
 }
