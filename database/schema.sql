@@ -1,5 +1,5 @@
 -- Esquema do banco de dados de Escritorio (PostgreSQL): nomes de tabelas e colunas como os adaptadores os leem.
--- Datas são bigint, em segundos desde 1970-01-01 UTC.
+-- Datas são bigint, em milissegundos desde 1970-01-01 UTC.
 
 CREATE TABLE app (
     idapp integer PRIMARY KEY,

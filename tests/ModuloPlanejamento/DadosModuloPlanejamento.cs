@@ -12,7 +12,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.Testes.ModuloPlanejam
             INSERT INTO planning_responsible (idplanning, idperson) VALUES (1, 1), (1, 3), (2, 3);
             INSERT INTO microplanning (idmicroplanning, name, shortname, idplanning) VALUES (1, 'Talhões norte', 'TN', 1), (2, 'Talhões sul', NULL, 1), (3, 'Entressafra', 'ES', 2);
             INSERT INTO microplanning_responsible (idmicroplanning, idperson) VALUES (1, 1), (3, 3);
-            INSERT INTO orderservice (idorderservice, name, shortname, datecreate, idmicroplanning) VALUES (1, 'Plantio de soja', 'PS', 1767225600, 1), (2, 'Colheita', NULL, 1767312000, 1), (3, 'Adubação', 'AD', 1767398400, 3);
+            INSERT INTO orderservice (idorderservice, name, shortname, datecreate, idmicroplanning) VALUES (1, 'Plantio de soja', 'PS', 1767225600000, 1), (2, 'Colheita', NULL, 1767312000000, 1), (3, 'Adubação', 'AD', 1767398400000, 3);
             INSERT INTO orderservice_responsible (idorderservice, idperson) VALUES (1, 3), (3, 1), (3, 3);
             INSERT INTO workfront_planning (idworkfront, idplanning) VALUES (1, 1), (2, 1), (2, 2);
             INSERT INTO workfront_microplanning (idworkfront, idmicroplanning) VALUES (1, 1), (2, 3);

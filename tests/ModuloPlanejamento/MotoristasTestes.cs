@@ -14,7 +14,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.Testes.ModuloPlanejam
         public MotoristasTestes(BancoDados banco)
         {
             this.banco = banco;
-            banco.Executar(Dados.Pessoas + DadosModuloVeiculo.Veiculos + "INSERT INTO driver (idperson, idvehicle, datecreate) VALUES (1, 1, 1767225600), (3, 2, 1767312000);");
+            banco.Executar(Dados.Pessoas + DadosModuloVeiculo.Veiculos + "INSERT INTO driver (idperson, idvehicle, datecreate) VALUES (1, 1, 1767225600000), (3, 2, 1767312000000);");
         }
 
         [Fact]

@@ -62,10 +62,10 @@ namespace Solribex.Infrastructure.Database.DataTransfer
         public string GetNotNullString(string table, string column) => reader.GetString(Ordinal(table, column));
 
         /// <summary>
-        /// Lê uma data gravada em segundos desde 1970-01-01 UTC.
+        /// Lê uma data gravada em milissegundos desde 1970-01-01 UTC.
         /// </summary>
         public DateTime GetDateTimeFromUnixTime(string table, string column)
-            => DateTimeOffset.FromUnixTimeSeconds(reader.GetInt64(Ordinal(table, column))).UtcDateTime;
+            => reader.GetInt64(Ordinal(table, column)).FromUnixTimeMilliseconds();
 
         public T GetValue<T>(string table, string column) => Value<T>(Ordinal(table, column));
 

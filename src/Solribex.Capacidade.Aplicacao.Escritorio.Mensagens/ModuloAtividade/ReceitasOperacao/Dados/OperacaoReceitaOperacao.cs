@@ -2,6 +2,5 @@ using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloAtividade.Operaco
 
 namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloAtividade.ReceitasOperacao.Dados
 {
-    // OperacaoReceitaOperacaoDatabaseAdapter lê o Nome da coluna "idoperation" (GetString), e não da coluna "name".
     public sealed record OperacaoReceitaOperacao(AtividadeOperacao Atividade, int Identidade, string Nome);
 }
