@@ -3,19 +3,19 @@
 
 CREATE TABLE app (
     idapp integer PRIMARY KEY,
-    name text
+    name text NOT NULL
 );
 
 CREATE TABLE activitytype (
     idactivitytype integer PRIMARY KEY,
-    name text
+    name text NOT NULL
 );
 
 CREATE TABLE activity (
     idactivity integer PRIMARY KEY,
     name text NOT NULL,
-    idactivitytype integer REFERENCES activitytype (idactivitytype),
-    idapp integer REFERENCES app (idapp)
+    idactivitytype integer NOT NULL REFERENCES activitytype (idactivitytype),
+    idapp integer NOT NULL REFERENCES app (idapp)
 );
 
 CREATE TABLE company (
@@ -33,7 +33,7 @@ CREATE TABLE jobtitle (
 
 CREATE TABLE person (
     idperson integer PRIMARY KEY,
-    name text,
+    name text NOT NULL,
     email text,
     main_phone text,
     other_phone text,
@@ -56,7 +56,7 @@ CREATE TABLE activity_responsible (
 
 CREATE TABLE vehiclechecklist (
     idvehiclechecklist integer PRIMARY KEY,
-    name text
+    name text NOT NULL
 );
 
 CREATE TABLE fleet (
@@ -73,7 +73,7 @@ CREATE TABLE fleet_activity (
 
 CREATE TABLE implementchecklist (
     idimplementchecklist integer PRIMARY KEY,
-    name text
+    name text NOT NULL
 );
 
 CREATE TABLE implementtype (
@@ -103,8 +103,8 @@ CREATE TABLE implement (
     manufacturer text,
     width real,
     leewaytime real,
-    idcompany integer REFERENCES company (idcompany),
-    idimplementtype integer REFERENCES implementtype (idimplementtype)
+    idcompany integer NOT NULL REFERENCES company (idcompany),
+    idimplementtype integer NOT NULL REFERENCES implementtype (idimplementtype)
 );
 
 CREATE TABLE operation (
@@ -112,7 +112,7 @@ CREATE TABLE operation (
     name text NOT NULL,
     risk text,
     prevention text,
-    idactivity integer REFERENCES activity (idactivity)
+    idactivity integer NOT NULL REFERENCES activity (idactivity)
 );
 
 CREATE TABLE operation_responsible (
@@ -150,30 +150,30 @@ CREATE TABLE recipe_operation (
 CREATE TABLE implementchecklistitem (
     idimplementchecklistitem integer PRIMARY KEY,
     name text NOT NULL,
-    idimplementchecklist integer REFERENCES implementchecklist (idimplementchecklist)
+    idimplementchecklist integer NOT NULL REFERENCES implementchecklist (idimplementchecklist)
 );
 
 CREATE TABLE vehiclechecklistitem (
     idvehiclechecklistitem integer PRIMARY KEY,
     name text NOT NULL,
-    idvehiclechecklist integer REFERENCES vehiclechecklist (idvehiclechecklist)
+    idvehiclechecklist integer NOT NULL REFERENCES vehiclechecklist (idvehiclechecklist)
 );
 
 CREATE TABLE operation_configuration (
     idoperationconfiguration integer PRIMARY KEY,
-    name text,
+    name text NOT NULL,
     idoperation integer NOT NULL REFERENCES operation (idoperation)
 );
 
 CREATE TABLE product_application (
     idproductapplication integer PRIMARY KEY,
     idoperationconfiguration integer NOT NULL REFERENCES operation_configuration (idoperationconfiguration),
-    name text
+    name text NOT NULL
 );
 
 CREATE TABLE product_application_section (
     idproductapplicationsection integer PRIMARY KEY,
-    name text,
+    name text NOT NULL,
     x_displacement real NOT NULL,
     y_displacement real NOT NULL,
     width real NOT NULL,
@@ -182,23 +182,23 @@ CREATE TABLE product_application_section (
 
 CREATE TABLE controller (
     idcontroller integer PRIMARY KEY,
-    name text,
+    name text NOT NULL,
     controlling_number smallint NOT NULL,
     idproductapplicationsection integer NOT NULL REFERENCES product_application_section (idproductapplicationsection)
 );
 
 CREATE TABLE controller_section (
     idcontrollersection integer PRIMARY KEY,
-    name text,
+    name text NOT NULL,
     x_displacement real NOT NULL,
     y_displacement real NOT NULL,
     width real NOT NULL,
-    idcontroller integer REFERENCES controller (idcontroller)
+    idcontroller integer NOT NULL REFERENCES controller (idcontroller)
 );
 
 CREATE TABLE sensoreventtype (
     idsensoreventtype integer PRIMARY KEY,
-    name text
+    name text NOT NULL
 );
 
 CREATE TABLE sensorevent (
@@ -212,7 +212,7 @@ CREATE TABLE sensorevent (
 CREATE TABLE opeartion_configuration_sensor (
     idoperationconfiguration integer NOT NULL REFERENCES operation_configuration (idoperationconfiguration),
     idsensorevent integer NOT NULL REFERENCES sensorevent (idsensorevent),
-    name text,
+    name text NOT NULL,
     sensor_number integer NOT NULL,
     PRIMARY KEY (idoperationconfiguration, idsensorevent)
 );
@@ -220,7 +220,7 @@ CREATE TABLE opeartion_configuration_sensor (
 CREATE TABLE controller_sensor (
     idcontroller integer NOT NULL REFERENCES controller (idcontroller),
     idsensorevent integer NOT NULL REFERENCES sensorevent (idsensorevent),
-    name text,
+    name text NOT NULL,
     sensor_number integer NOT NULL,
     PRIMARY KEY (idcontroller, idsensorevent)
 );
@@ -228,7 +228,7 @@ CREATE TABLE controller_sensor (
 CREATE TABLE application_product_sensor (
     idproductapplication integer NOT NULL REFERENCES product_application (idproductapplication),
     idsensorevent integer NOT NULL REFERENCES sensorevent (idsensorevent),
-    name text,
+    name text NOT NULL,
     sensor_number integer NOT NULL,
     PRIMARY KEY (idproductapplication, idsensorevent)
 );
@@ -236,7 +236,7 @@ CREATE TABLE application_product_sensor (
 CREATE TABLE application_product_section_sensor (
     idproductapplicationsection integer NOT NULL REFERENCES product_application_section (idproductapplicationsection),
     idsensorevent integer NOT NULL REFERENCES sensorevent (idsensorevent),
-    name text,
+    name text NOT NULL,
     sensor_number integer NOT NULL,
     PRIMARY KEY (idproductapplicationsection, idsensorevent)
 );
@@ -318,8 +318,8 @@ CREATE TABLE company_responsible (
 CREATE TABLE workfront (
     idworkfront integer PRIMARY KEY,
     name text NOT NULL,
-    planning_permission text,
-    planning_permission_visualization text
+    planning_permission text NOT NULL,
+    planning_permission_visualization text NOT NULL
 );
 
 CREATE TABLE workfront_responsible (
@@ -333,7 +333,7 @@ CREATE TABLE workshift (
     name text NOT NULL,
     start real NOT NULL,
     "end" real NOT NULL,
-    idcompany integer REFERENCES company (idcompany)
+    idcompany integer NOT NULL REFERENCES company (idcompany)
 );
 
 CREATE TABLE workshift_responsible (
@@ -344,7 +344,7 @@ CREATE TABLE workshift_responsible (
 
 CREATE TABLE alarmeventtype (
     idalarmeventtype integer PRIMARY KEY,
-    name text
+    name text NOT NULL
 );
 
 CREATE TABLE alarmevent (
@@ -352,12 +352,12 @@ CREATE TABLE alarmevent (
     name text NOT NULL,
     measurementunit integer NOT NULL,
     defaultvalue real,
-    idalarmeventtype integer REFERENCES alarmeventtype (idalarmeventtype)
+    idalarmeventtype integer NOT NULL REFERENCES alarmeventtype (idalarmeventtype)
 );
 
 CREATE TABLE expenseeventtype (
     idexpenseeventtype integer PRIMARY KEY,
-    name text
+    name text NOT NULL
 );
 
 CREATE TABLE expenseevent (
@@ -365,12 +365,12 @@ CREATE TABLE expenseevent (
     name text NOT NULL,
     measurementunit integer NOT NULL,
     defaultvalue real,
-    idexpenseeventtype integer REFERENCES expenseeventtype (idexpenseeventtype)
+    idexpenseeventtype integer NOT NULL REFERENCES expenseeventtype (idexpenseeventtype)
 );
 
 CREATE TABLE maintenanceeventtype (
     idmaintenanceeventtype integer PRIMARY KEY,
-    name text
+    name text NOT NULL
 );
 
 CREATE TABLE maintenanceevent (
@@ -378,20 +378,20 @@ CREATE TABLE maintenanceevent (
     name text NOT NULL,
     measurementunit integer NOT NULL,
     defaultvalue real,
-    idmaintenanceeventtype integer REFERENCES maintenanceeventtype (idmaintenanceeventtype)
+    idmaintenanceeventtype integer NOT NULL REFERENCES maintenanceeventtype (idmaintenanceeventtype)
 );
 
 CREATE TABLE ocupationeventtype (
     idocupationeventtype integer PRIMARY KEY,
     classification integer NOT NULL,
-    name text
+    name text NOT NULL
 );
 
 CREATE TABLE ocupationevent (
     idocupationevent integer PRIMARY KEY,
     name text NOT NULL,
     measurementunit integer NOT NULL,
-    idocupationeventtype integer REFERENCES ocupationeventtype (idocupationeventtype)
+    idocupationeventtype integer NOT NULL REFERENCES ocupationeventtype (idocupationeventtype)
 );
 
 CREATE TABLE farm (
@@ -399,7 +399,7 @@ CREATE TABLE farm (
     name text NOT NULL,
     area real,
     boundary bytea,
-    idcompany integer REFERENCES company (idcompany)
+    idcompany integer NOT NULL REFERENCES company (idcompany)
 );
 
 CREATE TABLE farm_responsible (
@@ -413,7 +413,7 @@ CREATE TABLE sector (
     name text NOT NULL,
     area real,
     boundary bytea,
-    idfarm integer REFERENCES farm (idfarm)
+    idfarm integer NOT NULL REFERENCES farm (idfarm)
 );
 
 CREATE TABLE sector_responsible (
@@ -427,7 +427,7 @@ CREATE TABLE field (
     name text NOT NULL,
     area real,
     boundary bytea,
-    idsector integer REFERENCES sector (idsector)
+    idsector integer NOT NULL REFERENCES sector (idsector)
 );
 
 CREATE TABLE field_responsible (
@@ -529,20 +529,20 @@ CREATE TABLE driver (
 
 CREATE TABLE productcategory (
     idproductcategory integer PRIMARY KEY,
-    name text
+    name text NOT NULL
 );
 
 CREATE TABLE producttype (
     idproducttype integer PRIMARY KEY,
     name text NOT NULL,
-    idproductcategory integer REFERENCES productcategory (idproductcategory)
+    idproductcategory integer NOT NULL REFERENCES productcategory (idproductcategory)
 );
 
 CREATE TABLE product (
     idproduct integer PRIMARY KEY,
     name text NOT NULL,
     unit text NOT NULL,
-    idproducttype integer REFERENCES producttype (idproducttype)
+    idproducttype integer NOT NULL REFERENCES producttype (idproducttype)
 );
 
 CREATE TABLE itemrecipe (

@@ -16,7 +16,8 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.Testes.ModuloAtividad
             this.banco = banco;
             banco.Executar("""
                 INSERT INTO app (idapp, name) VALUES (1, 'Pulverização'), (2, 'Colheita'), (3, 'Adubação');
-                INSERT INTO activity (idactivity, name, idapp) VALUES (10, 'Aplicar', 1), (11, 'Secar', 1), (12, 'Colher', 2);
+                INSERT INTO activitytype (idactivitytype, name) VALUES (1, 'Tratos culturais');
+                INSERT INTO activity (idactivity, name, idactivitytype, idapp) VALUES (10, 'Aplicar', 1, 1), (11, 'Secar', 1, 1), (12, 'Colher', 1, 2);
                 """);
         }
 

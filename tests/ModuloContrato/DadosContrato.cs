@@ -8,7 +8,8 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.Testes.ModuloContrato
     {
         public const string Contratos = """
             INSERT INTO activitytype (idactivitytype, name) VALUES (1, 'Preparo'), (2, 'Plantio');
-            INSERT INTO activity (idactivity, name, idactivitytype, idapp) VALUES (1, 'Gradagem', 1, NULL), (2, 'Semeadura', 2, NULL);
+            INSERT INTO app (idapp, name) VALUES (1, 'Campo');
+            INSERT INTO activity (idactivity, name, idactivitytype, idapp) VALUES (1, 'Gradagem', 1, 1), (2, 'Semeadura', 2, 1);
             INSERT INTO operation (idoperation, name, risk, prevention, idactivity) VALUES (1, 'Grade pesada', NULL, NULL, 1), (2, 'Grade leve', NULL, NULL, 1), (3, 'Semear soja', NULL, NULL, 2);
             INSERT INTO planning (idplanning, name) VALUES (1, 'Safra 2024'), (2, 'Safrinha 2024');
             INSERT INTO microplanning (idmicroplanning, name, shortname, idplanning) VALUES (1, 'Janeiro', 'JAN', 1), (2, 'Março', NULL, 2);

@@ -16,7 +16,10 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.Testes.ModuloEvento
         {
             this.banco = banco;
             banco.Executar(DadosModuloEvento.Sensor + """
-                INSERT INTO operation (idoperation, name) VALUES (1, 'Pulverização');
+                INSERT INTO app (idapp, name) VALUES (1, 'Campo');
+                INSERT INTO activitytype (idactivitytype, name) VALUES (1, 'Tratos culturais');
+                INSERT INTO activity (idactivity, name, idactivitytype, idapp) VALUES (1, 'Pulverização', 1, 1);
+                INSERT INTO operation (idoperation, name, idactivity) VALUES (1, 'Pulverização', 1);
                 INSERT INTO operation_configuration (idoperationconfiguration, name, idoperation) VALUES (1, 'Barra 12 m', 1), (2, 'Barra 18 m', 1), (3, 'Barra 24 m', 1);
                 INSERT INTO product_application (idproductapplication, idoperationconfiguration, name) VALUES (1, 1, 'Herbicida'), (2, 2, 'Fungicida');
                 INSERT INTO product_application_section (idproductapplicationsection, name, x_displacement, y_displacement, width, idproductapplication) VALUES (1, 'Seção 1', 0, 0, 6, 1);

@@ -16,7 +16,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEmpresa.Empresa
                 responsavel: new ResponsavelEmpresa(
                     idpessoa: reader.GetInt32(pessoaTableName, "idperson"),
                     nome: reader.GetNotNullString(pessoaTableName, "name"),
-                    email: reader.GetNotNullString(pessoaTableName, "email")));
+                    email: reader.GetString(pessoaTableName, "email")));
         }
     }
 }

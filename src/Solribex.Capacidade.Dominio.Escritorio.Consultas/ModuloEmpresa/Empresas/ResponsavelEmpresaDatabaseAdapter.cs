@@ -10,7 +10,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEmpresa.Empresa
             return new ResponsavelEmpresa(
                 idpessoa: reader.GetInt32("idperson"),
                 nome: reader.GetNotNullString("name"),
-                email: reader.GetNotNullString("email")
+                email: reader.GetString("email")
             );
         }
     }

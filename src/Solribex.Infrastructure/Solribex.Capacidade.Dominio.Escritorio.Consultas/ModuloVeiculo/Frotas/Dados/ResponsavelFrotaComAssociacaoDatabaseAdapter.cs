@@ -15,6 +15,6 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloVeiculo.Frotas
                 relacionamento: reader.GetInt32(AssociacaoTableName, "idfleet"), new ResponsavelFrota(
                     idPessoa: reader.GetInt32(pessoaTableName, "idperson"),
                     nome: reader.GetNotNullString(pessoaTableName, "name"),
-                    email: reader.GetNotNullString(pessoaTableName, "email")));
+                    email: reader.GetString(pessoaTableName, "email")));
     }
 }

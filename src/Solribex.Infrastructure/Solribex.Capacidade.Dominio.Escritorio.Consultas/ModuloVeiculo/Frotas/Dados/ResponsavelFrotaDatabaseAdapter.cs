@@ -6,6 +6,6 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloVeiculo.Frotas
     internal sealed class ResponsavelFrotaDatabaseAdapter : DatabaseToObjectAdapter<ResponsavelFrota>
     {
         public ResponsavelFrota FromDataReader(MappedDbDataReader reader) =>
-            new ResponsavelFrota(idPessoa: reader.GetInt32("idperson"), nome: reader.GetNotNullString("name"), email: reader.GetNotNullString("email"));
+            new ResponsavelFrota(idPessoa: reader.GetInt32("idperson"), nome: reader.GetNotNullString("name"), email: reader.GetString("email"));
     }
 }
