@@ -13,5 +13,14 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.Testes
                 (2, 'Bruno', NULL, NULL, NULL, 'Usuario', NULL, NULL, NULL, NULL, 'bruno', 's2', 2, 2),
                 (3, 'Carla', 'carla@x.com', NULL, '5511', 'Usuario', NULL, NULL, NULL, 'es', 'carla', 's3', 1, 2);
             """;
+
+        /// <summary>
+        /// Uma atividade (1), com seu aplicativo e seu tipo, para as operações de que outros módulos precisam.
+        /// </summary>
+        public const string Atividade = """
+            INSERT INTO app (idapp, name) VALUES (1, 'Campo');
+            INSERT INTO activitytype (idactivitytype, name) VALUES (1, 'Tratos culturais');
+            INSERT INTO activity (idactivity, name, idactivitytype, idapp) VALUES (1, 'Pulverização', 1, 1);
+            """;
     }
 }

@@ -7,12 +7,9 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.Testes.ModuloConfigur
     /// </summary>
     internal static class DadosConfiguracaoOperacao
     {
-        public const string Linhas = """
+        public const string Linhas = Dados.Atividade + """
             INSERT INTO sensoreventtype (idsensoreventtype, name) VALUES (1, 'Vazão'), (2, 'Velocidade');
             INSERT INTO sensorevent (idsensorevent, name, measurementunit, defaultvalue, idsensoreventtype) VALUES (1, 'Fluxômetro', 2, 10, 1), (2, 'Radar', 4, NULL, 2);
-            INSERT INTO activitytype (idactivitytype, name) VALUES (1, 'Tratos culturais');
-            INSERT INTO app (idapp, name) VALUES (1, 'Campo');
-            INSERT INTO activity (idactivity, name, idactivitytype, idapp) VALUES (1, 'Pulverização', 1, 1);
             INSERT INTO operation (idoperation, name, idactivity) VALUES (7, 'Herbicida pré-emergente', 1);
             INSERT INTO operation_configuration (idoperationconfiguration, name, idoperation) VALUES (10, 'Barra 24 m', 7), (20, 'Barra 12 m', 7);
             INSERT INTO product_application (idproductapplication, idoperationconfiguration, name) VALUES (30, 10, 'Herbicida'), (40, 20, 'Adjuvante');

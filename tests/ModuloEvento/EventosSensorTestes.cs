@@ -15,10 +15,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.Testes.ModuloEvento
         public EventosSensorTestes(BancoDados banco)
         {
             this.banco = banco;
-            banco.Executar(DadosModuloEvento.Sensor + """
-                INSERT INTO app (idapp, name) VALUES (1, 'Campo');
-                INSERT INTO activitytype (idactivitytype, name) VALUES (1, 'Tratos culturais');
-                INSERT INTO activity (idactivity, name, idactivitytype, idapp) VALUES (1, 'Pulverização', 1, 1);
+            banco.Executar(DadosModuloEvento.Sensor + Dados.Atividade + """
                 INSERT INTO operation (idoperation, name, idactivity) VALUES (1, 'Pulverização', 1);
                 INSERT INTO operation_configuration (idoperationconfiguration, name, idoperation) VALUES (1, 'Barra 12 m', 1), (2, 'Barra 18 m', 1), (3, 'Barra 24 m', 1);
                 INSERT INTO product_application (idproductapplication, idoperationconfiguration, name) VALUES (1, 1, 'Herbicida'), (2, 2, 'Fungicida');

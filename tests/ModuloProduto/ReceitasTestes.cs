@@ -13,12 +13,9 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.Testes.ModuloProduto
         public ReceitasTestes(BancoDados banco)
         {
             this.banco = banco;
-            banco.Executar(DadosProduto.Produtos + """
+            banco.Executar(DadosProduto.Produtos + Dados.Atividade + """
                 INSERT INTO recipe (idrecipe, name) VALUES (1, 'Dessecação'), (2, 'Foliar'), (3, 'Vazia');
                 INSERT INTO itemrecipe (idrecipe, idproduct, concentration) VALUES (1, 1, 2.5), (1, 2, 1.25), (2, 3, 3);
-                INSERT INTO app (idapp, name) VALUES (1, 'Campo');
-                INSERT INTO activitytype (idactivitytype, name) VALUES (1, 'Tratos culturais');
-                INSERT INTO activity (idactivity, name, idactivitytype, idapp) VALUES (1, 'Pulverização', 1, 1);
                 INSERT INTO operation (idoperation, name, idactivity) VALUES (1, 'Pulverização', 1), (2, 'Aplicação', 1);
                 INSERT INTO recipe_operation (idrecipe, idoperation) VALUES (1, 1), (1, 2);
                 """);
