@@ -1,3 +1,4 @@
+using System;
 using System.Collections;
 using System.Collections.Generic;
 
@@ -26,6 +27,8 @@ namespace Solribex.Collections
 
         public void Add(TKey key, TValue value)
         {
+            if (forward.ContainsKey(key))
+                throw new ArgumentException($"A chave {key} já está no mapa.", nameof(key));
             reverse.Add(value, key);
             forward.Add(key, value);
         }

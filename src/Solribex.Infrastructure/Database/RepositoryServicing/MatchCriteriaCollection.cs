@@ -5,7 +5,7 @@ using Solribex.Infrastructure.Database.Sql;
 namespace Solribex.Infrastructure.Database.RepositoryServicing
 {
     /// <summary>
-    /// Condições unidas por AND, ou pelo operador dado; sem condições, todos os registros atendem.
+    /// Condições unidas por AND, ou pelo operador dado; sem condições, todos os registros atendem, ou nenhum se o operador é OR.
     /// </summary>
     public sealed class MatchCriteriaCollection : MatchCriteria
     {

@@ -27,7 +27,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas
             var modelosBuilder = pagina.Itens.ToBuilder();
             for (int i = 0; i < modelosBuilder.Count; i++)
                 modelosBuilder[i] = unirResponsaveis(modelosBuilder[i], mapResponsaveis[modelosBuilder[i].Identidade].ToArray());
-            return new PaginaResultado<TModel>(pagina.Pagina, pagina.Total, modelosBuilder.MoveToImmutable());
+            return new PaginaResultado<TModel>(pagina.Pagina, pagina.Total, modelosBuilder.DrainToImmutable());
         }
     }
 }
