@@ -5,7 +5,7 @@ using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloEvento.TiposEvent
 using Solribex.Domain.Application.Messaging;
 using Solribex.Infrastructure.Database.RepositoryServicing;
 using Solribex.Infrastructure.Database.RepositoryServicing.Factories;
-using static Solribex._ThreadingExtensions;
+using static Solribex.ThreadingExtensions;
 
 namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEvento.TiposEventoManutencao
 {

@@ -1,11 +1,9 @@
-// O mesmo NoSync também pelo nome ThreadingExtensions, com que parte das consultas o importa (using static ThreadingExtensions).
-global using ThreadingExtensions = Solribex._ThreadingExtensions;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 
 namespace Solribex
 {
-    public static class _ThreadingExtensions
+    public static class ThreadingExtensions
     {
         /// <summary>
         /// Aguarda a tarefa sem voltar ao contexto de sincronização de quem chamou.
