@@ -22,8 +22,8 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.RepositoryServicing
         private static readonly MatchCriteriaCollection Criteria = new(new MatchCriteriaOperator("email", OperatorType.IsNotNull, null));
         private static readonly MatchSort[] Ordering = [new MatchSort("name", SortOrder.Ascending)];
 
-        public ObterNomePessoaComEmailQueryFactory(DatabaseToObjectAdapter<NomeEmailPessoa> adapter, ConnectionManager cnxManager, SelectBuilder selectBuilder)
-            : base(cnxManager)
+        public ObterNomePessoaComEmailQueryFactory(DatabaseToObjectAdapter<NomeEmailPessoa> adapter, ConnectionManager connectionManager, SelectBuilder selectBuilder)
+            : base(connectionManager)
         {
             this.adapter = adapter;
             this.selectBuilder = selectBuilder;
@@ -35,11 +35,11 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.RepositoryServicing
             (ConnectionManager, selectBuilder.Template, query: GetQuery,
             encoder: EncoderProvider.SetNothing<PageRequest>(), decoder: DecoderProvider.GetObjectFromAsyncReader(adapter)).EnsureNonNullRequest();
 
-        private string GetQuery(PageRequest arg)
+        private string GetQuery(PageRequest request)
         {
             return selectBuilder.Build(tableMapping,
              Criteria, orderBy: Ordering,
-             page: new MatchPage(arg.RecordsSkip, arg.RecordsLimit)).GetCommandText();
+             page: new MatchPage(request.RecordsSkip, request.RecordsLimit)).GetCommandText();
         }
     }
 }

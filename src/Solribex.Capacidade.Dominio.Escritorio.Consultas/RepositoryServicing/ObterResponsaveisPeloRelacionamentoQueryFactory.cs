@@ -1,4 +1,3 @@
-using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
@@ -27,7 +26,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.RepositoryServicing
         {
             public Task<TResponsavel[]> Execute(IEnumerable<int> request, DbCommandProvider dbCommandProvider = null, CancellationToken cancellationToken = default)
             {
-                var criteria = MatchCriteriaFactory.ColumnEqualsToAny(otherColumnInfo.Name, [.. ((IEnumerable)request).Cast<object>()]);
+                var criteria = MatchCriteriaFactory.ColumnEqualsToAny(otherColumnInfo.Name, [.. request.Cast<object>()]);
                 return findResponsaveisQuery.Execute(new NonPagedFindAllWithCriteriaRequest(criteria), cancellationToken: cancellationToken);
             }
         }
