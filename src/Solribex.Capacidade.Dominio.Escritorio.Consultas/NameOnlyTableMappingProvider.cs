@@ -18,12 +18,11 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas
                 .Where(tm => NamedModelColumnGroup.IsNamed(tm))
                 .Select(tm =>
                  {
-                     var primaryKeys = new HashSet<string>(tm.GetPrimaryKeyColumns().Select(x => x.Name), StringComparer.Ordinal);
+                     var columnNames = new HashSet<string>(tm.GetPrimaryKeyColumns().Select(x => x.Name), StringComparer.Ordinal);
                      foreach (var association in tm.GetAssociations())
-                         primaryKeys.Add(association.ColumnName);
-                     primaryKeys.Add(NamedModelColumnGroup.GetNameColumn(tm).Name);
-                     var mapping = tm.ToSubsetMapping(primaryKeys);
-                     return mapping;
+                         columnNames.Add(association.ColumnName);
+                     columnNames.Add(NamedModelColumnGroup.GetNameColumn(tm).Name);
+                     return tm.ToSubsetMapping(columnNames);
                  }));
         }
 

@@ -27,8 +27,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.DependencyInversion.B
 				typeof(NameOnlyDependenciesModelTableMappingProvider<ItemReceitaReceita, ItemReceitaTableMapping>),
 				(container, type) =>
 				{
-					var providerForItemReceitaReceita =
-						new NameOnlyDependenciesModelTableMappingProvider<ItemReceitaReceita, ItemReceitaTableMapping>
+					return new NameOnlyDependenciesModelTableMappingProvider<ItemReceitaReceita, ItemReceitaTableMapping>
 						(
 							new ItemReceitaTableMapping(),
 							new NameOnlyTableMappingProvider
@@ -39,8 +38,6 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.DependencyInversion.B
 								container.Resolve<CategoriaProdutoTableMapping>()
 							)
 						);
-
-					return providerForItemReceitaReceita;
 				}
 			);
 
@@ -49,8 +46,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.DependencyInversion.B
 				typeof(NameOnlyDependenciesModelTableMappingProvider<ItemReceitaComAssociacao, ItemReceitaTableMapping>),
 				(container, type) =>
 				{
-					var providerForItemReceitaComAssociacao =
-						new NameOnlyDependenciesModelTableMappingProvider<ItemReceitaComAssociacao, ItemReceitaTableMapping>
+					return new NameOnlyDependenciesModelTableMappingProvider<ItemReceitaComAssociacao, ItemReceitaTableMapping>
 						(
 							new ItemReceitaTableMapping(),
 							new NameOnlyTableMappingProvider
@@ -61,8 +57,6 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.DependencyInversion.B
 								container.Resolve<CategoriaProdutoTableMapping>()
 							)
 						);
-
-					return providerForItemReceitaComAssociacao;
 				}
 			);
 
