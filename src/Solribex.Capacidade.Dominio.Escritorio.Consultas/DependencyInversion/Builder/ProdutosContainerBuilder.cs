@@ -33,7 +33,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.DependencyInversion.B
 			yield return CreateSingleton<ConsultaObterProduto>();
 			yield return CreateSingleton<ConsultaObterSomaReferenciasProduto>();
 			yield return CreateSingleton<ConsultaObterTodosProdutos>();
-			yield return CreateSingleton<ConsultaObterTodosProdutosPorTiposProduto>();
+			yield return CreateSingleton<ConsultaObterTodosProdutosPorTipoProduto>();
 			yield return CreateSingleton<ConsultaObterTodosNomesProdutos>();
 		}
 	}

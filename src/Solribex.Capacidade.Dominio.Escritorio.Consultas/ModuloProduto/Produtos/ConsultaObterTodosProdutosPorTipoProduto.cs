@@ -11,11 +11,11 @@ using Solribex.Dominio.Infraestrutura.BancoDados;
 
 namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloProduto.Produtos
 {
-    internal sealed class ConsultaObterTodosProdutosPorTiposProduto : QueryHandler<ObterTodosProdutosPorTipoProduto, PaginaResultado<Produto>>
+    internal sealed class ConsultaObterTodosProdutosPorTipoProduto : QueryHandler<ObterTodosProdutosPorTipoProduto, PaginaResultado<Produto>>
     {
         private readonly RepositoryQuery<ObterPaginaPeloPai<IdentidadeTipoProduto>, PaginaResultado<Produto>> findQuery;
 
-        public ConsultaObterTodosProdutosPorTiposProduto(FindAllJoinedByParentFactory<Produto, Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloProduto.TiposProduto.Dados.TipoProduto, IdentidadeTipoProduto> findFactory)
+        public ConsultaObterTodosProdutosPorTipoProduto(FindAllJoinedByParentFactory<Produto, Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloProduto.TiposProduto.Dados.TipoProduto, IdentidadeTipoProduto> findFactory)
         {
             findQuery = findFactory.Create().ConverteParaPaginacao<IdentidadeTipoProduto, Produto>();
         }
