@@ -10,18 +10,18 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloChecklist.Itens
         DatabaseToObjectAdapter<ItemChecklistVeiculo>,
         ObjectToDatabaseAdapter<IdentidadeItemChecklistVeiculo>
     {
-        private readonly ChecklistVeiculoItemChecklistVeiculoDatabaseAdapter tipoItemChecklistVeiculoAdapter;
+        private readonly ChecklistVeiculoItemChecklistVeiculoDatabaseAdapter checklistVeiculoAdapter;
 
-        public ItemChecklistVeiculoDatabaseAdapter(ChecklistVeiculoItemChecklistVeiculoDatabaseAdapter tipoItemChecklistVeiculoAdapter)
+        public ItemChecklistVeiculoDatabaseAdapter(ChecklistVeiculoItemChecklistVeiculoDatabaseAdapter checklistVeiculoAdapter)
         {
-            this.tipoItemChecklistVeiculoAdapter = tipoItemChecklistVeiculoAdapter;
+            this.checklistVeiculoAdapter = checklistVeiculoAdapter;
         }
 
         public ItemChecklistVeiculo FromDataReader(MappedDbDataReader reader)
         {
             return new ItemChecklistVeiculo(
                     reader.GetInt32("vehiclechecklistitem", "idvehiclechecklistitem"),
-                    tipoItemChecklistVeiculoAdapter.FromDataReader(reader),
+                    checklistVeiculoAdapter.FromDataReader(reader),
                     reader.GetNotNullString("vehiclechecklistitem", "name"));
         }
 
