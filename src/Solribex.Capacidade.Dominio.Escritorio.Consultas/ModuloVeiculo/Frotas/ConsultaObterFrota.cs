@@ -25,16 +25,16 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloVeiculo.Frotas
 
         public async Task<Capacidade.Aplicacao.Escritorio.Mensagens.ModuloVeiculo.Frotas.Dados.Frota> Handle(ObterFrota request, CancellationToken cancellationToken)
         {
-            Capacidade.Aplicacao.Escritorio.Mensagens.ModuloVeiculo.Frotas.Dados.Frota empresa = await findOneQuery.Execute(new IdentidadeFrota(request.Identidade), cancellationToken).NoSync();
+            Capacidade.Aplicacao.Escritorio.Mensagens.ModuloVeiculo.Frotas.Dados.Frota frota = await findOneQuery.Execute(new IdentidadeFrota(request.Identidade), cancellationToken).NoSync();
 
-            if(empresa == null)
+            if(frota == null)
                 return null;
 
             MatchCriteriaCollection expression = MatchCriteriaFactory.ColumnEqualsTo("idfleet", request.Identidade);
 
             ResponsavelComAssociacao<ResponsavelFrota>[] responsaveis = await obterResponsaveisQuery.Execute(new NonPagedFindAllWithCriteriaRequest(expression), cancellationToken).NoSync();
 
-            return empresa.ComResponsaveis(responsaveis.Select(x => x.Responsavel).ToArray());
+            return frota.ComResponsaveis(responsaveis.Select(x => x.Responsavel).ToArray());
         }
     }
 }
