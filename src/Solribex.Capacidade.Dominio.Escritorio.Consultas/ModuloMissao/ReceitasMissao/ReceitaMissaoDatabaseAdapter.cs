@@ -12,10 +12,10 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloMissao.Receitas
         private readonly ReceitaReceitaMissaoDatabaseAdapter receitaAdapter;
         private readonly MissaoReceitaMissaoDatabaseAdapter missaoAdapter;
 
-        public ReceitaMissaoDatabaseAdapter(ReceitaReceitaMissaoDatabaseAdapter produtoAdapter,
+        public ReceitaMissaoDatabaseAdapter(ReceitaReceitaMissaoDatabaseAdapter receitaAdapter,
             MissaoReceitaMissaoDatabaseAdapter missaoAdapter)
         {
-            receitaAdapter = produtoAdapter;
+            this.receitaAdapter = receitaAdapter;
             this.missaoAdapter = missaoAdapter;
         }
 
