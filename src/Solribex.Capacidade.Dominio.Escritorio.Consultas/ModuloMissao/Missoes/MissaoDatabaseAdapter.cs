@@ -30,8 +30,8 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloMissao.Missoes
             TalhaoMissao talhao = talhaoAdapter.FromDataReader(reader);
             string nome = reader.GetString("mission", "name");
 
-            DateTime? dataInicioFormat = dataInicio == null ? (DateTime?)null : DateTimeTransform.FromUnixTimeMilliseconds(dataInicio.Value);
-            DateTime? dataTerminoFormat = dataTermino == null ? (DateTime?)null : DateTimeTransform.FromUnixTimeMilliseconds(dataTermino.Value);
+            DateTime? dataInicioFormat = dataInicio == null ? null : DateTimeTransform.FromUnixTimeMilliseconds(dataInicio.Value);
+            DateTime? dataTerminoFormat = dataTermino == null ? null : DateTimeTransform.FromUnixTimeMilliseconds(dataTermino.Value);
 
             return new Missao(contratoOperacional, talhao, nome, dataInicioFormat, dataTerminoFormat, status, reader.GetValue<object>("mission", "applicationmap"));
         }

@@ -24,7 +24,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloMissao.Receitas
         public Task<PaginaResultado<ReceitaMissao>> Handle(ObterTodasReceitasMissao request,
             CancellationToken cancellationToken)
         {
-            return findReceitaMissaoQuery.Execute((ObterPagina) request, cancellationToken);
+            return findReceitaMissaoQuery.Execute(request, cancellationToken);
         }
     }
 }
