@@ -8,19 +8,19 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPlanejamento.Fr
     internal sealed class FrenteTrabalhoMicroPlanejamentoDatabaseAdapter : DatabaseToObjectAdapter
         <FrenteTrabalhoMicroPlanejamento>, ObjectToDatabaseAdapter<IdentidadeFrenteTrabalhoMicroPlanejamento>
     {
-        private readonly FrenteTrabalhoFrenteTrabalhoMicroPlanejamentoDatabaseAdapter frotaAdapter;
-        private readonly MicroPlanejamentoFrenteTrabalhoMicroPlanejamentoDatabaseAdapter ordemServicoAdapter;
+        private readonly FrenteTrabalhoFrenteTrabalhoMicroPlanejamentoDatabaseAdapter frenteTrabalhoAdapter;
+        private readonly MicroPlanejamentoFrenteTrabalhoMicroPlanejamentoDatabaseAdapter microPlanejamentoAdapter;
 
         public FrenteTrabalhoMicroPlanejamentoDatabaseAdapter(FrenteTrabalhoFrenteTrabalhoMicroPlanejamentoDatabaseAdapter
-            frotaAdapter,
-            MicroPlanejamentoFrenteTrabalhoMicroPlanejamentoDatabaseAdapter ordemServicoAdapter)
+            frenteTrabalhoAdapter,
+            MicroPlanejamentoFrenteTrabalhoMicroPlanejamentoDatabaseAdapter microPlanejamentoAdapter)
         {
-            this.frotaAdapter = frotaAdapter;
-            this.ordemServicoAdapter = ordemServicoAdapter;
+            this.frenteTrabalhoAdapter = frenteTrabalhoAdapter;
+            this.microPlanejamentoAdapter = microPlanejamentoAdapter;
         }
 
         public FrenteTrabalhoMicroPlanejamento FromDataReader(MappedDbDataReader reader) =>
-            new FrenteTrabalhoMicroPlanejamento(frotaAdapter.FromDataReader(reader), ordemServicoAdapter.FromDataReader
+            new FrenteTrabalhoMicroPlanejamento(frenteTrabalhoAdapter.FromDataReader(reader), microPlanejamentoAdapter.FromDataReader
                 (reader));
 
         public IEnumerable<DbParameterDefinition> ToDbParameters(IdentidadeFrenteTrabalhoMicroPlanejamento value)

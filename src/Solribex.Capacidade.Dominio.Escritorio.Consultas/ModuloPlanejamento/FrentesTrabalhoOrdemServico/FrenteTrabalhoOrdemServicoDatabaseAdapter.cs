@@ -8,18 +8,18 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPlanejamento.Fr
     internal sealed class FrenteTrabalhoOrdemServicoDatabaseAdapter : DatabaseToObjectAdapter
         <FrenteTrabalhoOrdemServico>, ObjectToDatabaseAdapter<IdentidadeFrenteTrabalhoOrdemServico>
     {
-        private readonly FrenteTrabalhoFrenteTrabalhoOrdemServicoDatabaseAdapter frotaAdapter;
+        private readonly FrenteTrabalhoFrenteTrabalhoOrdemServicoDatabaseAdapter frenteTrabalhoAdapter;
         private readonly OrdemServicoFrenteTrabalhoOrdemServicoDatabaseAdapter ordemServicoAdapter;
 
         public FrenteTrabalhoOrdemServicoDatabaseAdapter(FrenteTrabalhoFrenteTrabalhoOrdemServicoDatabaseAdapter
-            frotaAdapter, OrdemServicoFrenteTrabalhoOrdemServicoDatabaseAdapter ordemServicoAdapter)
+            frenteTrabalhoAdapter, OrdemServicoFrenteTrabalhoOrdemServicoDatabaseAdapter ordemServicoAdapter)
         {
-            this.frotaAdapter = frotaAdapter;
+            this.frenteTrabalhoAdapter = frenteTrabalhoAdapter;
             this.ordemServicoAdapter = ordemServicoAdapter;
         }
 
         public FrenteTrabalhoOrdemServico FromDataReader(MappedDbDataReader reader) =>
-            new FrenteTrabalhoOrdemServico(frotaAdapter.FromDataReader(reader), ordemServicoAdapter.FromDataReader
+            new FrenteTrabalhoOrdemServico(frenteTrabalhoAdapter.FromDataReader(reader), ordemServicoAdapter.FromDataReader
                 (reader));
 
         public IEnumerable<DbParameterDefinition> ToDbParameters(IdentidadeFrenteTrabalhoOrdemServico value)
