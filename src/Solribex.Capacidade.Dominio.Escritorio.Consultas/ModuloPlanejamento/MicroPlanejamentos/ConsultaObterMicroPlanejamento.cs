@@ -27,13 +27,13 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPlanejamento.Mi
 
 		public async Task<MicroPlanejamento> Handle(ObterMicroPlanejamento request, CancellationToken cancellationToken)
 		{
-			var frenteTrabalho = await findOneQuery.Execute
+			var microPlanejamento = await findOneQuery.Execute
 			(
 				new IdentidadeMicroPlanejamento(request.Identidade),
 				cancellationToken
 			).NoSync();
 
-			if (frenteTrabalho == null)
+			if (microPlanejamento == null)
 				return null;
 
 			var expression = MatchCriteriaFactory.ColumnEqualsTo("idmicroplanning", request.Identidade);
@@ -44,7 +44,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPlanejamento.Mi
 				cancellationToken
 			).NoSync();
 
-			return frenteTrabalho.ComResponsaveis
+			return microPlanejamento.ComResponsaveis
 			(
 				responsaveis
 					.Select(x => x.Responsavel)

@@ -5,9 +5,9 @@ using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloPlanejamento.Micr
 internal static class MicroPlanejamentoExtensions
 {
     public static MicroPlanejamento ComResponsaveis(
-        this MicroPlanejamento bloco,
+        this MicroPlanejamento microPlanejamento,
         ResponsavelMicroPlanejamento[] responsaveis)
     {
-        return new MicroPlanejamento(bloco.Planejamento, bloco.Identidade, bloco.Nome, bloco.NomeCurto, responsaveis);
+        return new MicroPlanejamento(microPlanejamento.Planejamento, microPlanejamento.Identidade, microPlanejamento.Nome, microPlanejamento.NomeCurto, responsaveis);
     }
 }

@@ -28,13 +28,13 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPlanejamento.Or
 
         public async Task<Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloPlanejamento.OrdensServico.Dados.OrdemServico> Handle(ObterOrdemServico request, CancellationToken cancellationToken)
         {
-            var frenteTrabalho = await findOneQuery.Execute(new IdentidadeOrdemServico(request.Identidade), cancellationToken).NoSync();
-            if (frenteTrabalho == null)
+            var ordemServico = await findOneQuery.Execute(new IdentidadeOrdemServico(request.Identidade), cancellationToken).NoSync();
+            if (ordemServico == null)
                 return null;
 
             var expression = MatchCriteriaFactory.ColumnEqualsTo("idorderservice", request.Identidade);
             var responsaveis = await obterResponsaveisQuery.Execute(new NonPagedFindAllWithCriteriaRequest(expression), cancellationToken).NoSync();
-            return frenteTrabalho.ComResponsaveis(responsaveis.Select(x => x.Responsavel).ToArray());
+            return ordemServico.ComResponsaveis(responsaveis.Select(x => x.Responsavel).ToArray());
         }
     }
 }

@@ -28,13 +28,13 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPlanejamento.Pl
 
         public async Task<Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloPlanejamento.Planejamentos.Dados.Planejamento> Handle(ObterPlanejamento request, CancellationToken cancellationToken)
         {
-            var frenteTrabalho = await findOneQuery.Execute(new IdentidadePlanejamento(request.Identidade), cancellationToken).NoSync();
-            if (frenteTrabalho == null)
+            var planejamento = await findOneQuery.Execute(new IdentidadePlanejamento(request.Identidade), cancellationToken).NoSync();
+            if (planejamento == null)
                 return null;
 
             var expression = MatchCriteriaFactory.ColumnEqualsTo("idplanning", request.Identidade);
             var responsaveis = await obterResponsaveisQuery.Execute(new NonPagedFindAllWithCriteriaRequest(expression), cancellationToken).NoSync();
-            return frenteTrabalho.ComResponsaveis(responsaveis.Select(x => x.Responsavel).ToArray());
+            return planejamento.ComResponsaveis(responsaveis.Select(x => x.Responsavel).ToArray());
         }
     }
 }
