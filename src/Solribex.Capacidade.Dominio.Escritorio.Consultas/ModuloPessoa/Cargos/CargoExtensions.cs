@@ -4,12 +4,12 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPessoa.Cargos;
 
 internal static class CargoExtensions
 {
-    public static Cargo ComResponsaveis(this Cargo empresa, ResponsavelCargo[]? responsaveis)
+    public static Cargo ComResponsaveis(this Cargo cargo, ResponsavelCargo[]? responsaveis)
     {
         return new Cargo
         (
-            empresa.Identidade,
-            empresa.Nome,
+            cargo.Identidade,
+            cargo.Nome,
             responsaveis
         );
     }

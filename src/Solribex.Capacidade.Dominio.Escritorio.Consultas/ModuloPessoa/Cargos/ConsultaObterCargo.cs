@@ -27,9 +27,9 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPessoa.Cargos
 
         public async Task<Cargo> Handle(ObterCargo request, CancellationToken cancellationToken)
         {
-            var empresa = await findOneQuery.Execute(new IdentidadeCargo(request.Identidade), cancellationToken);
+            var cargo = await findOneQuery.Execute(new IdentidadeCargo(request.Identidade), cancellationToken);
 
-            if (empresa is null)
+            if (cargo is null)
                 return null;
 
             var expression = MatchCriteriaFactory.ColumnEqualsTo("idjobtitle", request.Identidade);
@@ -38,7 +38,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPessoa.Cargos
                 new NonPagedFindAllWithCriteriaRequest(expression, null),
                 cancellationToken);
 
-            return empresa.ComResponsaveis(responsaveis.Select(x => x.Responsavel).ToArray());
+            return cargo.ComResponsaveis(responsaveis.Select(x => x.Responsavel).ToArray());
         }
     }
 }
