@@ -9,8 +9,8 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPessoa.Pessoas
     internal sealed class CargoPessoaDatabaseAdapter : DataModelToDatabaseAdapter<CargoPessoa>
     {
         private static readonly string TableAlias = TableAliasing.GetTableAlias("jobtitle", "person");
-        private readonly Map<string, string> proeprtyNameAndColumnNameMap;
-        protected override Map<string, string> DtoPropertyNameAndColumnNameMap => proeprtyNameAndColumnNameMap;
+        private readonly Map<string, string> propertyNameAndColumnNameMap;
+        protected override Map<string, string> DtoPropertyNameAndColumnNameMap => propertyNameAndColumnNameMap;
 
         public override CargoPessoa FromDataReader(MappedDbDataReader reader) =>
             new CargoPessoa(reader.GetInt32(TableAlias, "idjobtitle"), reader.GetNotNullString(TableAlias, "name"));
@@ -22,7 +22,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPessoa.Pessoas
         }
 
         public CargoPessoaDatabaseAdapter() =>
-            proeprtyNameAndColumnNameMap = new Map<string, string>() { { "Identidade", "idjobtitle" }, { "Nome", "name" }
+            propertyNameAndColumnNameMap = new Map<string, string>() { { "Identidade", "idjobtitle" }, { "Nome", "name" }
             };
     }
 }

@@ -18,11 +18,11 @@ internal sealed class PessoaDatabaseAdapter : DataModelToDatabaseAdapter<Pessoa>
 {
     private readonly EmpresaPessoaDatabaseAdapter empresaAdapter;
     private readonly CargoPessoaDatabaseAdapter cargoAdapter;
-    private readonly Map<string, string> proeprtyNameAndColumnNameMap;
+    private readonly Map<string, string> propertyNameAndColumnNameMap;
 
     public PessoaDatabaseAdapter(EmpresaPessoaDatabaseAdapter empresaAdapter, CargoPessoaDatabaseAdapter cargoAdapter)
     {
-        var proeprtyNameAndColumnNameMap = new Map<string, string>(StringComparer.OrdinalIgnoreCase, StringComparer.OrdinalIgnoreCase)
+        var propertyNameAndColumnNameMap = new Map<string, string>(StringComparer.OrdinalIgnoreCase, StringComparer.OrdinalIgnoreCase)
         {
             { nameof(Pessoa.Identidade), "idperson" },
             { nameof(Pessoa.Nome), "name" },
@@ -38,12 +38,12 @@ internal sealed class PessoaDatabaseAdapter : DataModelToDatabaseAdapter<Pessoa>
             { nameof(Pessoa.Senha), "password" }
         };
 
-        this.proeprtyNameAndColumnNameMap = proeprtyNameAndColumnNameMap;
+        this.propertyNameAndColumnNameMap = propertyNameAndColumnNameMap;
         this.empresaAdapter = empresaAdapter;
         this.cargoAdapter = cargoAdapter;
     }
 
-    protected override Map<string, string> DtoPropertyNameAndColumnNameMap => proeprtyNameAndColumnNameMap;
+    protected override Map<string, string> DtoPropertyNameAndColumnNameMap => propertyNameAndColumnNameMap;
 
     public override Pessoa FromDataReader(MappedDbDataReader reader)
     {
