@@ -29,7 +29,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPessoa.Cargos
         public async Task<PaginaResultado<Cargo>> Handle(ObterTodosCargos request,
             CancellationToken cancellationToken)
         {
-            var pagina = await findQuery.Execute((ObterPagina) request, cancellationToken);
+            var pagina = await findQuery.Execute(request, cancellationToken);
 
             if (pagina.Itens.Length == 0)
                 return pagina;

@@ -23,7 +23,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloPessoa.Cargos
         public Task<PaginaResultado<NomeCargo>> Handle(ObterTodosNomesCargos request,
             CancellationToken cancellationToken)
         {
-            return findNamesQuery.Execute((ObterPagina) request, cancellationToken);
+            return findNamesQuery.Execute(request, cancellationToken);
         }
     }
 }
