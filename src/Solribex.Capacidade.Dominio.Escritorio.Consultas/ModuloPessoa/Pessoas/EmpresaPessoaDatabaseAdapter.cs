@@ -30,13 +30,11 @@ internal sealed class EmpresaPessoaDatabaseAdapter : DataModelToDatabaseAdapter<
 
     public EmpresaPessoaDatabaseAdapter()
     {
-        var propertyNameAndColumnNameMap = new Map<string, string>(StringComparer.OrdinalIgnoreCase, StringComparer.OrdinalIgnoreCase)
+        this.propertyNameAndColumnNameMap = new Map<string, string>(StringComparer.OrdinalIgnoreCase, StringComparer.OrdinalIgnoreCase)
         {
             { nameof(EmpresaPessoa.Identidade), "idcompany" },
             { nameof(EmpresaPessoa.Nome), "name" }
         };
-
-        this.propertyNameAndColumnNameMap = propertyNameAndColumnNameMap;
     }
 
     private static readonly string TableAlias = TableAliasing.GetTableAlias("company", "person");

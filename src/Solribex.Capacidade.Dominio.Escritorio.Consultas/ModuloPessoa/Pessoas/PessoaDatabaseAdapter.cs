@@ -22,7 +22,7 @@ internal sealed class PessoaDatabaseAdapter : DataModelToDatabaseAdapter<Pessoa>
 
     public PessoaDatabaseAdapter(EmpresaPessoaDatabaseAdapter empresaAdapter, CargoPessoaDatabaseAdapter cargoAdapter)
     {
-        var propertyNameAndColumnNameMap = new Map<string, string>(StringComparer.OrdinalIgnoreCase, StringComparer.OrdinalIgnoreCase)
+        this.propertyNameAndColumnNameMap = new Map<string, string>(StringComparer.OrdinalIgnoreCase, StringComparer.OrdinalIgnoreCase)
         {
             { nameof(Pessoa.Identidade), "idperson" },
             { nameof(Pessoa.Nome), "name" },
@@ -38,7 +38,6 @@ internal sealed class PessoaDatabaseAdapter : DataModelToDatabaseAdapter<Pessoa>
             { nameof(Pessoa.Senha), "password" }
         };
 
-        this.propertyNameAndColumnNameMap = propertyNameAndColumnNameMap;
         this.empresaAdapter = empresaAdapter;
         this.cargoAdapter = cargoAdapter;
     }
