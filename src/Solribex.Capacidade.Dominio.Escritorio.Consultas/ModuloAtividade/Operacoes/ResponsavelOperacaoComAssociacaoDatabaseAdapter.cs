@@ -7,7 +7,7 @@
   internal sealed class ResponsavelOperacaoComAssociacaoDatabaseAdapter : DatabaseToObjectAdapter<ResponsavelComAssociacao<ResponsavelOperacao>>
   {
       private const string AssociacaoTableName = "operation_responsible";
-      private readonly string pessoaTableName = TableAliasing.GetTableAlias("person", "operation_responsible");
+      private readonly string pessoaTableName = TableAliasing.GetTableAlias("person", AssociacaoTableName);
 
       public ResponsavelComAssociacao<ResponsavelOperacao> FromDataReader(MappedDbDataReader reader)
       {
