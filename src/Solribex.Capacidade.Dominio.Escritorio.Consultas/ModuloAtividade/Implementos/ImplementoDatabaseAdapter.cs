@@ -18,10 +18,8 @@
 
       public Implemento FromDataReader(MappedDbDataReader reader)
       {
-          int idImplemento = reader.GetInt32("implement", "idimplement");
-
           return new Implemento(
-              idImplemento: idImplemento,
+              idImplemento: reader.GetInt32("implement", "idimplement"),
               tipoImplemento: this.tipoImplementoAdapter.FromDataReader(reader),
               nome: reader.GetNotNullString("implement", "name"),
               empresa: this.empresaAdapter.FromDataReader(reader),
