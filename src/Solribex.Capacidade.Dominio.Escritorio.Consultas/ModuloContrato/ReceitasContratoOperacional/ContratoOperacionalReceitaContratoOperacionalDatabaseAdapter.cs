@@ -10,18 +10,18 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloContrato.Receit
         private static readonly string TableAlias = TableAliasing.GetTableAlias("operationalcontract", "recipe_operationalcontract");
 
         private readonly OperacaoContratoOperacionalDatabaseAdapter operacaoAdapter;
-        private readonly OrdemServicoContratoOperacionalDatabaseAdapter ordermServicoAdapter;
+        private readonly OrdemServicoContratoOperacionalDatabaseAdapter ordemServicoAdapter;
 
-        public ContratoOperacionalReceitaContratoOperacionalDatabaseAdapter(OperacaoContratoOperacionalDatabaseAdapter operacaoAdapter, OrdemServicoContratoOperacionalDatabaseAdapter ordermServicoAdapter)
+        public ContratoOperacionalReceitaContratoOperacionalDatabaseAdapter(OperacaoContratoOperacionalDatabaseAdapter operacaoAdapter, OrdemServicoContratoOperacionalDatabaseAdapter ordemServicoAdapter)
         {
             this.operacaoAdapter = operacaoAdapter;
-            this.ordermServicoAdapter = ordermServicoAdapter;
+            this.ordemServicoAdapter = ordemServicoAdapter;
         }
 
         public ContratoOperacionalReceitaContratoOperacional FromDataReader(MappedDbDataReader reader)
         {
             var operacao = operacaoAdapter.FromDataReader(reader);
-            var ordemServico = ordermServicoAdapter.FromDataReader(reader);
+            var ordemServico = ordemServicoAdapter.FromDataReader(reader);
             var name = reader.GetString(TableAlias, "name");
 
             return new ContratoOperacionalReceitaContratoOperacional(operacao, ordemServico, name);

@@ -11,10 +11,10 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloContrato.Receit
         private readonly ReceitaReceitaContratoOperacionalDatabaseAdapter receitaAdapter;
         private readonly ContratoOperacionalReceitaContratoOperacionalDatabaseAdapter contratoOperacionalAdapter;
 
-        public ReceitaContratoOperacionalDatabaseAdapter(ReceitaReceitaContratoOperacionalDatabaseAdapter produtoAdapter, 
+        public ReceitaContratoOperacionalDatabaseAdapter(ReceitaReceitaContratoOperacionalDatabaseAdapter receitaAdapter, 
                                                          ContratoOperacionalReceitaContratoOperacionalDatabaseAdapter contratoOperacionalAdapter)
         {
-            receitaAdapter = produtoAdapter;
+            this.receitaAdapter = receitaAdapter;
             this.contratoOperacionalAdapter = contratoOperacionalAdapter;
         }
 
