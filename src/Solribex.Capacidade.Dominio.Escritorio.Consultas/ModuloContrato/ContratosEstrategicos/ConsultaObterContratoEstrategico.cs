@@ -21,11 +21,9 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloContrato.Contra
 
         public async Task<ContratoEstrategico> Handle(ObterContratoEstrategico request, CancellationToken cancellationToken)
         {
-            var entity = await findOneQuery.Execute( 
+            return await findOneQuery.Execute( 
                 new IdentidadeContratoEstrategico(request.IdentidadePlanejamento, request.IdentidadeTipoAtividade), 
                 cancellationToken: cancellationToken).NoSync();
-
-            return entity;
         }
     }
 }

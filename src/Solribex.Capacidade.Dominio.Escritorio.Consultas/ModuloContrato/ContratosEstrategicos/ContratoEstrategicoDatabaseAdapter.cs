@@ -31,7 +31,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloContrato.Contra
             var tipoAtividade = this.tipoAtividadeAdapter.FromDataReader(reader);
             var nome = reader.GetString("strategiccontract", "name");
 
-            var contratoEstrategico = new ContratoEstrategico
+            return new ContratoEstrategico
             (
                 planejamento: planejamento,
                 tipoatividade: tipoAtividade,
@@ -40,8 +40,6 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloContrato.Contra
                 datafim: datafim != null ? DateTimeTransform.FromUnixTimeMilliseconds(datafim.Value) : default(DateTime?),
                 status: status
             );
-
-            return contratoEstrategico;
         }
 
         public IEnumerable<DbParameterDefinition> ToDbParameters(IdentidadeContratoEstrategico value)
