@@ -25,8 +25,8 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloLocal.Blocos
 
 		public async Task<Bloco> Handle(ObterBloco request, CancellationToken cancellationToken)
 		{
-			Bloco frenteTrabalho = await this.findOneQuery.Execute(new IdentidadeBloco(request.Identidade), cancellationToken).NoSync();
-			if (frenteTrabalho == null)
+			Bloco bloco = await this.findOneQuery.Execute(new IdentidadeBloco(request.Identidade), cancellationToken).NoSync();
+			if (bloco == null)
 				return null;
 
 			MatchCriteriaCollection expression = MatchCriteriaFactory.ColumnEqualsTo("idsector", request.Identidade);
@@ -34,7 +34,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloLocal.Blocos
 			ResponsavelComAssociacao<ResponsavelBloco>[] responsaveis = await this.obterResponsaveisQuery.Execute(
 				new NonPagedFindAllWithCriteriaRequest(expression), cancellationToken).NoSync();
 
-			return frenteTrabalho.ComResponsaveis(responsaveis.Select(x => x.Responsavel).ToArray());
+			return bloco.ComResponsaveis(responsaveis.Select(x => x.Responsavel).ToArray());
 		}
 	}
 }

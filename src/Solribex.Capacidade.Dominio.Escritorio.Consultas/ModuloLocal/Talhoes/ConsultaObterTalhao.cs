@@ -27,9 +27,9 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloLocal.Talhoes
 
         public async Task<Talhao> Handle(ObterTalhao request, CancellationToken cancellationToken)
         {
-            var frenteTrabalho = await findOneQuery.Execute(new IdentidadeTalhao(request.Identidade), cancellationToken).NoSync();
+            var talhao = await findOneQuery.Execute(new IdentidadeTalhao(request.Identidade), cancellationToken).NoSync();
 
-            if (frenteTrabalho is null)
+            if (talhao is null)
                 return null;
 
             MatchCriteriaCollection expression =
@@ -39,7 +39,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloLocal.Talhoes
                 await obterResponsaveisQuery.Execute(new NonPagedFindAllWithCriteriaRequest(expression, null), cancellationToken)
                 .NoSync();
 
-            return frenteTrabalho.ComResponsaveis(responsaveis.Select(x => x.Responsavel).ToArray());
+            return talhao.ComResponsaveis(responsaveis.Select(x => x.Responsavel).ToArray());
         }
     }
 }
