@@ -32,7 +32,7 @@ internal sealed class ConsultaObterTodasFazendas
         CancellationToken cancellationToken)
     {
         var pagina = await this
-            .findQuery.Execute((ObterPagina)request, cancellationToken)
+            .findQuery.Execute(request, cancellationToken)
             .NoSync();
 
         if (pagina.Itens.Length == 0)

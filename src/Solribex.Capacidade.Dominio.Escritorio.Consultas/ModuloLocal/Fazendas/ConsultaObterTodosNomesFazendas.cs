@@ -25,6 +25,6 @@ internal sealed class ConsultaObterTodosNomesFazendas
         ObterTodosNomesFazendas request,
         CancellationToken cancellationToken)
     {
-        return this.findNamesQuery.Execute((ObterPagina)request, cancellationToken);
+        return this.findNamesQuery.Execute(request, cancellationToken);
     }
 }
