@@ -24,8 +24,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloLocal.Talhoes
 
         public IEnumerable<DbParameterDefinition> ToDbParameters(IdentidadeTalhao value)
         {
-            var parameter = new DbParameterDefinition("field", "idfield", value.Valor);
-            yield return parameter;
+            yield return new DbParameterDefinition("field", "idfield", value.Valor);
         }
     }
 }
