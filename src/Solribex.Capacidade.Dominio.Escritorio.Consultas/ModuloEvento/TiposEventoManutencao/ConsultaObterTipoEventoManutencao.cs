@@ -5,7 +5,6 @@ using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloEvento.TiposEvent
 using Solribex.Domain.Application.Messaging;
 using Solribex.Infrastructure.Database.RepositoryServicing;
 using Solribex.Infrastructure.Database.RepositoryServicing.Factories;
-using static Solribex._ThreadingExtensions;
 
 namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEvento.TiposEventoManutencao
 {
