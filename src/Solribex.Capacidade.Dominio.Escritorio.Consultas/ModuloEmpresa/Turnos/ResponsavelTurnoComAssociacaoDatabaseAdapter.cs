@@ -7,7 +7,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEmpresa.Turnos
     internal sealed class ResponsavelTurnoComAssociacaoDatabaseAdapter : DatabaseToObjectAdapter<ResponsavelComAssociacao<ResponsavelTurno>>
     {
         private const string AssociacaoTableName = "workshift_responsible";
-        private readonly string pessoaTableName = TableAliasing.GetTableAlias(tableName: "person", aliasedBy: "workshift_responsible");
+        private readonly string pessoaTableName = TableAliasing.GetTableAlias(tableName: "person", aliasedBy: AssociacaoTableName);
 
         public ResponsavelComAssociacao<ResponsavelTurno> FromDataReader(MappedDbDataReader reader)
         {
