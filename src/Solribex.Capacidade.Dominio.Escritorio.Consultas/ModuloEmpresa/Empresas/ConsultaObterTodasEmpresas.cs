@@ -34,11 +34,9 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEmpresa.Empresa
             if (pagina.Itens.Length == 0)
                 return pagina;
 
-            pagina = await pagina
+            return await pagina
                 .PreencherResponsaveis(EmpresaExtensions.ComResponsaveis, obterResponsaveisQuery, cancellationToken)
                 .NoSync();
-
-            return pagina;
         }
     }
 }

@@ -28,7 +28,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEmpresa.Frentes
             if (pagina.Itens.Length == 0)
                 return pagina;
 
-            return pagina = await pagina.PreencherResponsaveis(FrenteTrabalhoExtensions.ComResponsaveis, this.obterResponsaveisQuery, cancellationToken).NoSync();
+            return await pagina.PreencherResponsaveis(FrenteTrabalhoExtensions.ComResponsaveis, this.obterResponsaveisQuery, cancellationToken).NoSync();
         }
 
         private readonly RepositoryQuery<ObterPagina, PaginaResultado<FrenteTrabalho>> findQuery;

@@ -28,9 +28,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEmpresa.Turnos
             if (pagina.Itens.Length == 0)
                 return pagina;
 
-            pagina = await pagina.PreencherResponsaveis(TurnoExtensions.ComResponsaveis, obterResponsaveisQuery, cancellationToken).NoSync();
-
-            return pagina;
+            return await pagina.PreencherResponsaveis(TurnoExtensions.ComResponsaveis, obterResponsaveisQuery, cancellationToken).NoSync();
         }
     }
 }
