@@ -34,9 +34,11 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEmpresa.Empresa
             if (pagina.Itens.Length == 0)
                 return pagina;
 
-            return await pagina
+            pagina = await pagina
                 .PreencherResponsaveis(EmpresaExtensions.ComResponsaveis, obterResponsaveisQuery, cancellationToken)
                 .NoSync();
+
+            return pagina;
         }
     }
 }

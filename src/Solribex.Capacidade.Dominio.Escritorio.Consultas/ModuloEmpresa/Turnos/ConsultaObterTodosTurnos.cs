@@ -28,7 +28,9 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloEmpresa.Turnos
             if (pagina.Itens.Length == 0)
                 return pagina;
 
-            return await pagina.PreencherResponsaveis(TurnoExtensions.ComResponsaveis, obterResponsaveisQuery, cancellationToken).NoSync();
+            pagina = await pagina.PreencherResponsaveis(TurnoExtensions.ComResponsaveis, obterResponsaveisQuery, cancellationToken).NoSync();
+
+            return pagina;
         }
     }
 }
