@@ -15,16 +15,16 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOpe
 {
     internal sealed class ConsultaObterTodosControladores : QueryHandler<ObterTodosControladores, PaginaResultado<Controlador>>
     {
-        public ConsultaObterTodosControladores([NotNull] FindAllJoinedFactory<Controlador> findAllConfiguracaoOperacaoFactory)
+        public ConsultaObterTodosControladores([NotNull] FindAllJoinedFactory<Controlador> findAllControladorFactory)
         {
-            findConfiguracaoOperacaoQuery = findAllConfiguracaoOperacaoFactory.Create().ConverteParaPaginacao();
+            findControladorQuery = findAllControladorFactory.Create().ConverteParaPaginacao();
         }
 
         public Task<PaginaResultado<Controlador>> Handle([NotNull] ObterTodosControladores request, CancellationToken cancellationToken)
         {
-            return this.findConfiguracaoOperacaoQuery.Execute(request, cancellationToken);
+            return this.findControladorQuery.Execute(request, cancellationToken);
         }
 
-        [NotNull] private readonly RepositoryQuery<ObterPagina, PaginaResultado<Controlador>> findConfiguracaoOperacaoQuery;
+        [NotNull] private readonly RepositoryQuery<ObterPagina, PaginaResultado<Controlador>> findControladorQuery;
     }
 }

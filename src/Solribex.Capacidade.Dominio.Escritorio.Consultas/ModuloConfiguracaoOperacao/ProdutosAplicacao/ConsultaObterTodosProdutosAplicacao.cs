@@ -12,17 +12,17 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOpe
 {
     internal sealed class ConsultaObterTodosProdutosAplicacao : QueryHandler<ObterTodosProdutosAplicacao, PaginaResultado<ProdutoAplicacao>>
     {
-        private readonly RepositoryQuery<ObterPagina, PaginaResultado<ProdutoAplicacao>> findConfiguracaoOperacaoQuery;
-        public ConsultaObterTodosProdutosAplicacao(FindAllJoinedFactory<ProdutoAplicacao> findAllConfiguracaoOperacaoFactory)
+        private readonly RepositoryQuery<ObterPagina, PaginaResultado<ProdutoAplicacao>> findProdutoAplicacaoQuery;
+        public ConsultaObterTodosProdutosAplicacao(FindAllJoinedFactory<ProdutoAplicacao> findAllProdutoAplicacaoFactory)
         {
-            this.findConfiguracaoOperacaoQuery = findAllConfiguracaoOperacaoFactory
+            this.findProdutoAplicacaoQuery = findAllProdutoAplicacaoFactory
                 .Create()
                 .ConverteParaPaginacao<ProdutoAplicacao>();
         }
 
         public Task<PaginaResultado<ProdutoAplicacao>> Handle(ObterTodosProdutosAplicacao request, CancellationToken cancellationToken)
         {
-            return findConfiguracaoOperacaoQuery.Execute(request, cancellationToken);
+            return findProdutoAplicacaoQuery.Execute(request, cancellationToken);
         }
     }
 }

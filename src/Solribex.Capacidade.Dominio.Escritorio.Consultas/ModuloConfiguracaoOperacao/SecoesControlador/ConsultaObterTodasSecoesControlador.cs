@@ -12,17 +12,17 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOpe
 {
     internal sealed class ConsultaObterTodasSecoesControlador : QueryHandler<ObterTodasSecoesControlador, PaginaResultado<SecaoControlador>>
     {
-        private readonly RepositoryQuery<ObterPagina, PaginaResultado<SecaoControlador>> findControladorOperacaoQuery;
-        public ConsultaObterTodasSecoesControlador(FindAllJoinedFactory<SecaoControlador> findAllControladorOperacaoFactory)
+        private readonly RepositoryQuery<ObterPagina, PaginaResultado<SecaoControlador>> findSecaoControladorQuery;
+        public ConsultaObterTodasSecoesControlador(FindAllJoinedFactory<SecaoControlador> findAllSecaoControladorFactory)
         {
-            this.findControladorOperacaoQuery = findAllControladorOperacaoFactory
+            this.findSecaoControladorQuery = findAllSecaoControladorFactory
                 .Create()
                 .ConverteParaPaginacao<SecaoControlador>();
         }
 
         public Task<PaginaResultado<SecaoControlador>> Handle(ObterTodasSecoesControlador request, CancellationToken cancellationToken)
         {
-            return findControladorOperacaoQuery.Execute(request, cancellationToken);
+            return findSecaoControladorQuery.Execute(request, cancellationToken);
         }
     }
 }

@@ -48,18 +48,18 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOpe
     internal sealed class ConsultaObterTodasSecoesProdutoAplicacao : QueryHandler<ObterTodosSecoesProdutoAplicacao,
         PaginaResultado<SecaoProdutoAplicacao>>
     {
-        private readonly RepositoryQuery<ObterPagina, PaginaResultado<SecaoProdutoAplicacao>> findConfiguracaoOperacaoQuery;
+        private readonly RepositoryQuery<ObterPagina, PaginaResultado<SecaoProdutoAplicacao>> findSecaoProdutoAplicacaoQuery;
 
         public ConsultaObterTodasSecoesProdutoAplicacao(
-            FindAllJoinedFactory<SecaoProdutoAplicacao> findAllConfiguracaoOperacaoFactory)
+            FindAllJoinedFactory<SecaoProdutoAplicacao> findAllSecaoProdutoAplicacaoFactory)
         {
-            this.findConfiguracaoOperacaoQuery = AdaptadorPaginacao.ConverteParaPaginacao(findAllConfiguracaoOperacaoFactory.Create());
+            this.findSecaoProdutoAplicacaoQuery = AdaptadorPaginacao.ConverteParaPaginacao(findAllSecaoProdutoAplicacaoFactory.Create());
         }
 
         public Task<PaginaResultado<SecaoProdutoAplicacao>> Handle(ObterTodosSecoesProdutoAplicacao request,
             CancellationToken cancellationToken)
         {
-            return this.findConfiguracaoOperacaoQuery.Execute(request, cancellationToken);
+            return this.findSecaoProdutoAplicacaoQuery.Execute(request, cancellationToken);
         }
     }
 

@@ -13,18 +13,18 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOpe
     internal sealed class ConsultaObterTodosSensoresConfiguracaoOperacao : QueryHandler<
         ObterTodosSensoresConfiguracaoOperacao, PaginaResultado<SensorConfiguracaoOperacao>>
     {
-        private readonly RepositoryQuery<ObterPagina, PaginaResultado<SensorConfiguracaoOperacao>> findConfiguracaoOperacaoQuery;
+        private readonly RepositoryQuery<ObterPagina, PaginaResultado<SensorConfiguracaoOperacao>> findSensorConfiguracaoOperacaoQuery;
 
         public ConsultaObterTodosSensoresConfiguracaoOperacao(
-            FindAllJoinedFactory<SensorConfiguracaoOperacao> findAllConfiguracaoOperacaoFactory)
+            FindAllJoinedFactory<SensorConfiguracaoOperacao> findAllSensorConfiguracaoOperacaoFactory)
         {
-            this.findConfiguracaoOperacaoQuery = AdaptadorPaginacao.ConverteParaPaginacao(findAllConfiguracaoOperacaoFactory.Create());
+            this.findSensorConfiguracaoOperacaoQuery = AdaptadorPaginacao.ConverteParaPaginacao(findAllSensorConfiguracaoOperacaoFactory.Create());
         }
 
         public Task<PaginaResultado<SensorConfiguracaoOperacao>> Handle(ObterTodosSensoresConfiguracaoOperacao request,
             CancellationToken cancellationToken)
         {
-            return this.findConfiguracaoOperacaoQuery.Execute(request, cancellationToken);
+            return this.findSensorConfiguracaoOperacaoQuery.Execute(request, cancellationToken);
         }
     }
 }

@@ -16,12 +16,12 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOpe
     internal sealed class ConsultaObterTodosSensoresControlador
         : QueryHandler<ObterTodosSensoresControlador, PaginaResultado<SensorControlador>>
     {
-        private readonly RepositoryQuery<ObterPagina, PaginaResultado<SensorControlador>> findControladorOperacaoQuery;
+        private readonly RepositoryQuery<ObterPagina, PaginaResultado<SensorControlador>> findSensorControladorQuery;
 
         public ConsultaObterTodosSensoresControlador(
-            FindAllJoinedFactory<SensorControlador> findAllControladorOperacaoFactory)
+            FindAllJoinedFactory<SensorControlador> findAllSensorControladorFactory)
         {
-            findControladorOperacaoQuery = findAllControladorOperacaoFactory.Create().ConverteParaPaginacao();
+            findSensorControladorQuery = findAllSensorControladorFactory.Create().ConverteParaPaginacao();
         }
 
         /// <summary>
@@ -34,7 +34,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOpe
             ObterTodosSensoresControlador request,
             CancellationToken cancellationToken)
         {
-            return findControladorOperacaoQuery.Execute(request, cancellationToken);
+            return findSensorControladorQuery.Execute(request, cancellationToken);
         }
     }
 }

@@ -12,14 +12,14 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOpe
 {
     internal sealed class ConsultaObterTodosSensoresProdutoAplicacao : QueryHandler<ObterTodosSensoresProdutoAplicacao, PaginaResultado<SensorProdutoAplicacao>>
     {
-        private readonly RepositoryQuery<ObterPagina, PaginaResultado<SensorProdutoAplicacao>> findConfiguracaoOperacaoQuery;
+        private readonly RepositoryQuery<ObterPagina, PaginaResultado<SensorProdutoAplicacao>> findSensorProdutoAplicacaoQuery;
 
-        public ConsultaObterTodosSensoresProdutoAplicacao(FindAllJoinedFactory<SensorProdutoAplicacao> findAllConfiguracaoOperacaoFactory)
+        public ConsultaObterTodosSensoresProdutoAplicacao(FindAllJoinedFactory<SensorProdutoAplicacao> findAllSensorProdutoAplicacaoFactory)
         {
-            this.findConfiguracaoOperacaoQuery = findAllConfiguracaoOperacaoFactory.Create().ConverteParaPaginacao();
+            this.findSensorProdutoAplicacaoQuery = findAllSensorProdutoAplicacaoFactory.Create().ConverteParaPaginacao();
         }
 
         public Task<PaginaResultado<SensorProdutoAplicacao>> Handle(ObterTodosSensoresProdutoAplicacao request, CancellationToken cancellationToken) =>
-            findConfiguracaoOperacaoQuery.Execute(request, cancellationToken);
+            findSensorProdutoAplicacaoQuery.Execute(request, cancellationToken);
     }
 }

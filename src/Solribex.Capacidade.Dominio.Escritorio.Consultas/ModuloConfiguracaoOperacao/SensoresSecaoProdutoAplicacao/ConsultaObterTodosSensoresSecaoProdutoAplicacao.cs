@@ -12,14 +12,14 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOpe
 {
     internal sealed class ConsultaObterTodosSensoresSecaoProdutoAplicacao : QueryHandler<ObterTodosSensoresSecaoProdutoAplicacao, PaginaResultado<SensorSecaoProdutoAplicacao>>
     {
-        private readonly RepositoryQuery<ObterPagina, PaginaResultado<SensorSecaoProdutoAplicacao>> findConfiguracaoOperacaoQuery;
+        private readonly RepositoryQuery<ObterPagina, PaginaResultado<SensorSecaoProdutoAplicacao>> findSensorSecaoProdutoAplicacaoQuery;
 
-        public ConsultaObterTodosSensoresSecaoProdutoAplicacao(FindAllJoinedFactory<SensorSecaoProdutoAplicacao> findAllConfiguracaoOperacaoFactory)
+        public ConsultaObterTodosSensoresSecaoProdutoAplicacao(FindAllJoinedFactory<SensorSecaoProdutoAplicacao> findAllSensorSecaoProdutoAplicacaoFactory)
         {
-            this.findConfiguracaoOperacaoQuery = findAllConfiguracaoOperacaoFactory.Create().ConverteParaPaginacao();
+            this.findSensorSecaoProdutoAplicacaoQuery = findAllSensorSecaoProdutoAplicacaoFactory.Create().ConverteParaPaginacao();
         }
 
         public Task<PaginaResultado<SensorSecaoProdutoAplicacao>> Handle(ObterTodosSensoresSecaoProdutoAplicacao request, CancellationToken cancellationToken) =>
-            findConfiguracaoOperacaoQuery.Execute(request, cancellationToken);
+            findSensorSecaoProdutoAplicacaoQuery.Execute(request, cancellationToken);
     }
 }
