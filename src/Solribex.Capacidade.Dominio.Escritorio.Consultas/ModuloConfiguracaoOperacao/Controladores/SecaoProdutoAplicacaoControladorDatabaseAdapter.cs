@@ -13,19 +13,19 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOpe
         Justification = "Entity class and its DatabaseToObjectAdapter share a name.")]
     internal sealed class SecaoProdutoAplicacaoControladorDatabaseAdapter : DatabaseToObjectAdapter<SecaoProdutoAplicacaoControlador>
     {
-        public SecaoProdutoAplicacaoControladorDatabaseAdapter(ProdutoAplicacaoSecaoProdutoAplicacaoDatabaseAdapter produtoAplicacao)
+        public SecaoProdutoAplicacaoControladorDatabaseAdapter(ProdutoAplicacaoSecaoProdutoAplicacaoDatabaseAdapter produtoAplicacaoAdapter)
         {
-            this.produtoAplicacao = produtoAplicacao;
+            this.produtoAplicacaoAdapter = produtoAplicacaoAdapter;
         }
 
         public SecaoProdutoAplicacaoControlador FromDataReader(MappedDbDataReader reader)
         {
             return new SecaoProdutoAplicacaoControlador(
-                this.produtoAplicacao.FromDataReader(reader),
+                this.produtoAplicacaoAdapter.FromDataReader(reader),
                 reader.GetInt32(TableAlias, "idproductapplicationsection"));
         }
 
-        private readonly ProdutoAplicacaoSecaoProdutoAplicacaoDatabaseAdapter produtoAplicacao;
+        private readonly ProdutoAplicacaoSecaoProdutoAplicacaoDatabaseAdapter produtoAplicacaoAdapter;
         private static readonly string TableAlias = TableAliasing.GetTableAlias("product_application_section", "controller");
     }
 }

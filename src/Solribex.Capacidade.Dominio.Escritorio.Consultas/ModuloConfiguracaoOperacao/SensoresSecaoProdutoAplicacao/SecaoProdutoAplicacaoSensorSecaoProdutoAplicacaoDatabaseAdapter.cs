@@ -9,13 +9,13 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOpe
     internal sealed class SecaoProdutoAplicacaoSensorSecaoProdutoAplicacaoDatabaseAdapter : DatabaseToObjectAdapter<SecaoProdutoAplicacaoSensorSecaoProdutoAplicacao>
     {
         private static readonly string TableAlias = TableAliasing.GetTableAlias("product_application_section", "application_product_section_sensor");
-        private readonly ProdutoAplicacaoSecaoProdutoAplicacaoDatabaseAdapter produtoAplicacao;
+        private readonly ProdutoAplicacaoSecaoProdutoAplicacaoDatabaseAdapter produtoAplicacaoAdapter;
 
-        public SecaoProdutoAplicacaoSensorSecaoProdutoAplicacaoDatabaseAdapter(ProdutoAplicacaoSecaoProdutoAplicacaoDatabaseAdapter produtoAplicacao) => this.produtoAplicacao = produtoAplicacao;
+        public SecaoProdutoAplicacaoSensorSecaoProdutoAplicacaoDatabaseAdapter(ProdutoAplicacaoSecaoProdutoAplicacaoDatabaseAdapter produtoAplicacaoAdapter) => this.produtoAplicacaoAdapter = produtoAplicacaoAdapter;
 
         public SecaoProdutoAplicacaoSensorSecaoProdutoAplicacao FromDataReader(MappedDbDataReader reader) =>
             new SecaoProdutoAplicacaoSensorSecaoProdutoAplicacao(
-                produtoAplicacao.FromDataReader(reader),
+                produtoAplicacaoAdapter.FromDataReader(reader),
                 reader.GetInt32(TableAlias, "idproductapplicationsection"));
     }
 }
