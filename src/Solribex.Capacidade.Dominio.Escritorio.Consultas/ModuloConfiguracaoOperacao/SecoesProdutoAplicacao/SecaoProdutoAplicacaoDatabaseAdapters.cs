@@ -40,7 +40,7 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOpe
         public ProdutoAplicacaoSecaoProdutoAplicacao FromDataReader(MappedDbDataReader reader)
         {
             return new ProdutoAplicacaoSecaoProdutoAplicacao(
-                configuracaoAdapter: this.configuracaoAdapter.FromDataReader(reader),
+                configuracaoOperacao: this.configuracaoAdapter.FromDataReader(reader),
                 idProdutoAplicacao: reader.GetInt32(TableAlias, "idproductapplication"));
         }
     }

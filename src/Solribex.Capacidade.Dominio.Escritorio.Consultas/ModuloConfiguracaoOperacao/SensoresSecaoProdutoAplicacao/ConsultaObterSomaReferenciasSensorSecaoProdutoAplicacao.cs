@@ -14,8 +14,8 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOpe
         {
             var soma = new SomaReferenciasSensorSecaoProdutoAplicacao
             (
-                idsecaoprodutoaplicacao: request.IdentidadeSecaoProdutoAplicacao,
-                ideventosensor: request.IdentidadeEventoSensor
+                idSecaoProdutoAplicacao: request.IdentidadeSecaoProdutoAplicacao,
+                idEventoSensor: request.IdentidadeEventoSensor
             );
 
             return Task.FromResult(soma);

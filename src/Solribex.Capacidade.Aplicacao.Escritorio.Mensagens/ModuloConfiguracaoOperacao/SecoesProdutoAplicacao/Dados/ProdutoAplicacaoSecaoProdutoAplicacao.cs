@@ -4,9 +4,9 @@ namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloConfiguracaoO
 {
     public sealed class ProdutoAplicacaoSecaoProdutoAplicacao
     {
-        public ProdutoAplicacaoSecaoProdutoAplicacao(ConfiguracaoOperacaoProdutoAplicacao configuracaoAdapter, int idProdutoAplicacao)
+        public ProdutoAplicacaoSecaoProdutoAplicacao(ConfiguracaoOperacaoProdutoAplicacao configuracaoOperacao, int idProdutoAplicacao)
         {
-            ConfiguracaoOperacao = configuracaoAdapter;
+            ConfiguracaoOperacao = configuracaoOperacao;
             Identidade = idProdutoAplicacao;
         }
 

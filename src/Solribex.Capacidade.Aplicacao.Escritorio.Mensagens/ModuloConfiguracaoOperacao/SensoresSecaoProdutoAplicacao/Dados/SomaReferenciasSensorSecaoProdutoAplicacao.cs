@@ -2,10 +2,10 @@ namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloConfiguracaoO
 {
     public sealed class SomaReferenciasSensorSecaoProdutoAplicacao
     {
-        public SomaReferenciasSensorSecaoProdutoAplicacao(int idsecaoprodutoaplicacao, int ideventosensor)
+        public SomaReferenciasSensorSecaoProdutoAplicacao(int idSecaoProdutoAplicacao, int idEventoSensor)
         {
-            IdentidadeSecaoProdutoAplicacao = idsecaoprodutoaplicacao;
-            IdentidadeEventoSensor = ideventosensor;
+            IdentidadeSecaoProdutoAplicacao = idSecaoProdutoAplicacao;
+            IdentidadeEventoSensor = idEventoSensor;
         }
 
         public int IdentidadeSecaoProdutoAplicacao { get; }
