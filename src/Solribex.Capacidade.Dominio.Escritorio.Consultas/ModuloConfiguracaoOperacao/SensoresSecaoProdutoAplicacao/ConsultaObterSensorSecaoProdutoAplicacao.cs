@@ -21,11 +21,9 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOpe
 
         public async Task<SensorSecaoProdutoAplicacao> Handle(ObterSensorSecaoProdutoAplicacao request, CancellationToken cancellationToken)
         {
-            var entity = await findOneQuery.Execute(
+            return await findOneQuery.Execute(
                 new IdentidadeSensorSecaoProdutoAplicacao(request.IdentidadeSecaoProdutoAplicacao, request.IdentidadeEventoSensor),
                 cancellationToken).NoSync();
-
-            return entity;
         }
     }
 }

@@ -12,13 +12,11 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloConfiguracaoOpe
     {
         public Task<SomaReferenciasSensorSecaoProdutoAplicacao> Handle(ObterSomaReferenciasSensorSecaoProdutoAplicacao request, CancellationToken cancellationToken)
         {
-            var soma = new SomaReferenciasSensorSecaoProdutoAplicacao
+            return Task.FromResult(new SomaReferenciasSensorSecaoProdutoAplicacao
             (
                 idSecaoProdutoAplicacao: request.IdentidadeSecaoProdutoAplicacao,
                 idEventoSensor: request.IdentidadeEventoSensor
-            );
-
-            return Task.FromResult(soma);
+            ));
         }
     }
 }
