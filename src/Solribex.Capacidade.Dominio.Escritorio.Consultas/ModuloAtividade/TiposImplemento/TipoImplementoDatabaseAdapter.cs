@@ -5,16 +5,16 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloAtividade.Tipos
 {
     internal sealed class TipoImplementoDatabaseAdapter : DatabaseToObjectAdapter<Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloAtividade.TiposImplemento.Dados.TipoImplemento>, ObjectToDatabaseAdapter<IdentidadeTipoImplemento>
     {
-        private readonly ChecklistImplementoTipoImplementoDatabaseAdapter tipoChecklistImplementoAdapter;
+        private readonly ChecklistImplementoTipoImplementoDatabaseAdapter checklistImplementoAdapter;
 
-        public TipoImplementoDatabaseAdapter(ChecklistImplementoTipoImplementoDatabaseAdapter tipoChecklistImplementoAdapter)
+        public TipoImplementoDatabaseAdapter(ChecklistImplementoTipoImplementoDatabaseAdapter checklistImplementoAdapter)
         {
-            this.tipoChecklistImplementoAdapter = tipoChecklistImplementoAdapter;
+            this.checklistImplementoAdapter = checklistImplementoAdapter;
         }
 
         public Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloAtividade.TiposImplemento.Dados.TipoImplemento FromDataReader(MappedDbDataReader reader)
         {
-            return new Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloAtividade.TiposImplemento.Dados.TipoImplemento(reader.GetInt32("implementtype", "idimplementtype"), reader.GetNotNullString("implementtype", "name"), tipoChecklistImplementoAdapter.FromDataReader(reader));
+            return new Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloAtividade.TiposImplemento.Dados.TipoImplemento(reader.GetInt32("implementtype", "idimplementtype"), reader.GetNotNullString("implementtype", "name"), checklistImplementoAdapter.FromDataReader(reader));
         }
 
         public IEnumerable<DbParameterDefinition> ToDbParameters(IdentidadeTipoImplemento value)
