@@ -7,18 +7,18 @@ namespace Solribex.Capacidade.Dominio.Escritorio.Consultas.ModuloVeiculo.Frotas
 {
     internal sealed class FrotaDatabaseAdapter : DatabaseToObjectAdapter<Capacidade.Aplicacao.Escritorio.Mensagens.ModuloVeiculo.Frotas.Dados.Frota>, ObjectToDatabaseAdapter<IdentidadeFrota>
     {
-        private readonly ChecklistVeiculoFrotaDatabaseAdapter tipoChecklistVeiculoAdapter;
+        private readonly ChecklistVeiculoFrotaDatabaseAdapter checklistVeiculoAdapter;
 
-        public FrotaDatabaseAdapter(ChecklistVeiculoFrotaDatabaseAdapter tipoChecklistVeiculoAdapter)
+        public FrotaDatabaseAdapter(ChecklistVeiculoFrotaDatabaseAdapter checklistVeiculoAdapter)
         {
-            this.tipoChecklistVeiculoAdapter = tipoChecklistVeiculoAdapter;
+            this.checklistVeiculoAdapter = checklistVeiculoAdapter;
         }
 
         public Capacidade.Aplicacao.Escritorio.Mensagens.ModuloVeiculo.Frotas.Dados.Frota FromDataReader(MappedDbDataReader reader) =>
             new Capacidade.Aplicacao.Escritorio.Mensagens.ModuloVeiculo.Frotas.Dados.Frota(
                 idFrota: reader.GetInt32("fleet", "idfleet"),
                 nome: reader.GetNotNullString("fleet", "name"),
-                checklistVeiculo: tipoChecklistVeiculoAdapter.FromDataReader(reader));
+                checklistVeiculo: checklistVeiculoAdapter.FromDataReader(reader));
 
         public IEnumerable<DbParameterDefinition> ToDbParameters(IdentidadeFrota value)
         {
